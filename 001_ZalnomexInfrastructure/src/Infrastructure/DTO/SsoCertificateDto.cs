@@ -1,0 +1,10 @@
+namespace Zalnomex.Infrastructure.DTO
+{
+    /// <summary>
+    /// Defines the <see cref="SsoCertificateDto" />
+    /// </summary>
+    public sealed class SsoCertificateDto
+    {
+        public byte[] BinaryCertificate { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalnomex.Infrastructure.Configuration
+{
+    public interface IZalnomexInstance
+    {
+        string Name { get; }
+    }
+}

@@ -1,0 +1,36 @@
+namespace Zalnomex.Infrastructure.Enums;
+
+
+
+
+public enum StorageLocation
+{
+    Client,
+    ClientLogo,
+    ClientFolder,
+
+    Company,
+    CompanyEmail,
+    CompanySso,
+
+    File,
+
+    Room,
+    RoomBackground,
+    RoomProjectTaskType,
+    RoomCalendarEventType,
+    RoomDashboard,
+    RoomContent,
+    RoomLink,
+    RoomLogin,
+    RoomLogo,
+    RoomCompanyLogo,
+
+    Server,
+    ServerWeb,
+
+    User,
+
+    CyviRelIcons,
+    CyviRelOfficeOnline,
+}

@@ -1,0 +1,12 @@
+namespace Zalnomex.Infrastructure.Enums;
+
+
+
+
+public enum StreamMode
+{
+    ReadCurrent,
+
+    ReadSpecific,
+    WriteSpecific,
+}

@@ -1,0 +1,13 @@
+namespace Zalnomex.Infrastructure.Enums;
+
+
+
+
+public enum TempLocationEnum
+{
+    Upload,
+    Worker,
+    EmailBroadcast,
+    Log,
+    ImportExport,
+}

@@ -1,0 +1,12 @@
+namespace Zalnomex.Infrastructure.Enums;
+
+
+
+
+public enum TemplateFolderKind
+{
+    Undefined,
+    Default,
+    Test,
+    Company,
+}

@@ -1,0 +1,13 @@
+namespace Zalnomex.Infrastructure.Exceptions;
+
+
+
+
+public enum HandledErrorCodeType
+{
+    BadRequest,
+    Unauthorized,
+    Forbidden,
+    NotFound,
+    RequestedRangeNotSatisfiable,
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Zalnomex.Infrastructure.Logging.Interfaces
+{
+    public interface ILoggerDetails
+    {
+        DateTime AppendTime { get; }
+    }
+}

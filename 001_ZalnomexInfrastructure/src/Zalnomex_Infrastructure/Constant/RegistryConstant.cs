@@ -1,0 +1,9 @@
+namespace Zalnomex.Infrastructure.Constant
+{
+    public static class RegistryConstant
+    {
+        public const string ConfigurationDefaultName = "Default";
+        public const string ConfigurationRegistryPath = @"Software\Zalnomex";
+        public const string ExtensionRegistryKeyName = "Extensions"; 
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalnomex.Infrastructure.Enums
+{
+    public enum CompanyPendingUserAcceptMode
+    {
+        AcceptWithValidate = 0,
+        AcceptWithoutValidate,
+        Block
+    }
+}

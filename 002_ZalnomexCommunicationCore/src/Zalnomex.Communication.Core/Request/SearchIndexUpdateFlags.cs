@@ -1,0 +1,10 @@
+namespace Zalnomex.Communication.Core.Request;
+
+[Flags]
+public enum SearchIndexUpdateFlags
+{
+    Recursive = 1,
+    Location = 2,
+    Metadata = 8,
+    Content = 16,
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Zalnomex.DAL.Repositories.StoredProcedures.Core;
+
+internal class StoredProcedureOutParameterAttribute : Attribute
+{
+    public StoredProcedureOutParameterAttribute() { }
+}

@@ -1,0 +1,14 @@
+using Zalnomex.DAL.Context;
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories
+{
+    internal class DeviceWipeRecordRepository : EntityRepository<int, DeviceWipeRecord>, IDeviceWipeRecordRepository
+    {
+        public DeviceWipeRecordRepository() : base(new ZalnomexContext())
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Zalnomex.DAL.Context;
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories
+{
+    public class ExtensionConfigurationRowRepository : EntityRepository<int,ExtensionConfigurationRow>, IExtensionConfigurationRowRepository
+    {
+        public ExtensionConfigurationRowRepository() : base(new ZalnomexContext())
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Zalnomex.DAL.Context;
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories
+{
+    public class ExtensionWidgetDataRepository: ValueObjectRepository<ExtensionWidgetData>, IExtensionWidgetDataRepository
+    {
+        public ExtensionWidgetDataRepository() : base(new ZalnomexContext())
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Zalnomex.DAL.Context;
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories
+{
+    internal class ExtensionWidgetHistoryRepository: EntityRepository<int, ExtensionWidgetHistory>, IExtensionWidgetHistoryRepository
+    {
+        public ExtensionWidgetHistoryRepository():base(new ZalnomexContext())
+        {
+        }
+    }
+}

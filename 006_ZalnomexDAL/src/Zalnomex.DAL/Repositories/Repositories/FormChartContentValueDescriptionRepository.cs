@@ -1,0 +1,15 @@
+using Zalnomex.DAL.Context;
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.Domain.Entities;
+using Microsoft.EntityFrameworkCore;
+
+namespace Zalnomex.DAL.Repositories;
+
+internal class FormChartContentValueDescriptionRepository : ValueObjectRepository<FormChartContentValueDescription>, IFormChartContentValueDescriptionRepository
+{
+    public FormChartContentValueDescriptionRepository()
+    {
+        
+    }
+}

@@ -1,0 +1,13 @@
+using Zalnomex.Domain.Entities;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Microsoft.EntityFrameworkCore;
+using Zalnomex.DAL.Context;
+using Zalnomex.DAL.Repositories.Core;
+
+namespace Zalnomex.DAL.Repositories
+{
+    internal class RoomLinkRepository(RoomsContext context) : EntityRepository<int, RoomLink>(context), IRoomLinkRepository
+    {
+        
+    }
+}

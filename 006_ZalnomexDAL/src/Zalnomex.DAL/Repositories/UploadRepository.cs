@@ -1,0 +1,10 @@
+using System;
+using Zalnomex.DAL.Context;
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories
+{
+    internal class UploadRepository : EntityRepository<Guid, Upload>, IUploadRepository { }
+}

@@ -1,0 +1,8 @@
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories
+{
+    internal class UserLoginRepository : ValueObjectRepository<UserLogin>, IUserLoginRepository { }
+}

@@ -1,0 +1,11 @@
+using Zalnomex.DAL.Context;
+using Zalnomex.Domain.Entities;
+using Zalnomex.DAL.Repositories.Interfaces;
+using Zalnomex.DAL.Repositories.Core;
+
+namespace Zalnomex.DAL.Repositories
+{
+    internal class CalendarDescriptionRepository : ValueObjectRepository<CalendarDescription>, ICalendarDescriptionRepository
+    {
+    }
+}

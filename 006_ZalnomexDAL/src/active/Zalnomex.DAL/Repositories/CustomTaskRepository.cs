@@ -1,0 +1,10 @@
+using Zalnomex.DAL.Context;
+using Zalnomex.Domain.Entities;
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.DAL.Repositories.Interfaces;
+
+namespace Zalnomex.DAL.Repositories;
+
+internal class CustomTaskRepository : EntityRepository<int, CustomTask>, ICustomTaskRepository
+{
+}

@@ -1,0 +1,18 @@
+using Zalnomex.Domain.Entities;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Zalnomex.DAL.Context.Configurations
+{
+    public class WatermarkConfigurationConfiguration : IEntityTypeConfiguration<WatermarkConfiguration>
+    {
+        public void Configure(EntityTypeBuilder<WatermarkConfiguration> builder)
+        {
+            builder.HasKey(x => new { x.WatermarkId, x.LinkedId, x.Kind });
+
+            builder.HasOne(x => x.Watermark)
+                .WithMany(x => x.WatermarkConfigurations)
+                .HasForeignKey(x => x.WatermarkId);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Zalnomex.Domain.Entities;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Zalnomex.DAL.Context.Configurations;
+
+public class DeviceWipeRecordConfiguration : IEntityTypeConfiguration<DeviceWipeRecord>
+{
+   public void Configure(EntityTypeBuilder<DeviceWipeRecord> builder)
+    {
+        builder.Property(e => e.Time)
+                .HasPrecision(3);
+
+        builder.Property(e => e.IP)
+                .IsUnicode(false);
+    }
+}

@@ -1,0 +1,9 @@
+using Microsoft.ApplicationInsights.DataContracts;
+
+namespace Zalnomex.Logging
+{
+    public interface ITelemetryContextProvider
+    {
+        TelemetryContext GetTelemetryContext();
+    }
+}

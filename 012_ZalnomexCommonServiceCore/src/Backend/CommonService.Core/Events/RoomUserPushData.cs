@@ -1,0 +1,8 @@
+using Zalnomex.Domain;
+using Newtonsoft.Json;
+
+namespace Zalnomex.CommonService.Core.Events;
+
+public class RoomUserPushData : RoomPushData
+{
+}

@@ -1,0 +1,7 @@
+using Zalnomex.Domain;
+
+namespace Zalnomex.CommonService.Core.Events;
+
+public class SecurityLimitPushData : SecurityPushData
+{
+}

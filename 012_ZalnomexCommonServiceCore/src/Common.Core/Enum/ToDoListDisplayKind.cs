@@ -1,0 +1,10 @@
+using Zalnomex.Infrastructure.Attributes;
+
+namespace Zalnomex.Common.Core.Enum;
+
+[AngularModel]
+public enum ToDoListDisplayKindDte
+{
+    CurrentWidget,
+    Overview
+}

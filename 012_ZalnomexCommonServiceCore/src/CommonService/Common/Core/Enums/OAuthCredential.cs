@@ -1,0 +1,7 @@
+namespace Zalnomex.CommonService.Core.Enum
+{
+    public enum OAuthMetaKeyEnum
+    {
+        OAuthPermissionAutoAccept
+    }
+}

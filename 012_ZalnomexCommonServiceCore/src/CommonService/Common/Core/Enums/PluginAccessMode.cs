@@ -1,0 +1,10 @@
+namespace Zalnomex.CommonService.Core.Enum
+{
+    public enum PluginAccessModeEnum
+    {
+        Undefined,
+        None,
+        Default,
+        Full
+    }
+}

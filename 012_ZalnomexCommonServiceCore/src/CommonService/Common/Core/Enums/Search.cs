@@ -1,0 +1,11 @@
+using System;
+
+namespace Zalnomex.CommonService.Core.Enums
+{
+    [Flags]
+    public enum CompanyAdvancedSearchFlags
+    {
+        Homes = 1,
+        Rooms = 2
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zalnomex.CommonService.Core.DTO.Extension.CyviRel;
+
+public class CyviRelViewTokenDto
+{
+    public string ViewToken { get; set; }
+}

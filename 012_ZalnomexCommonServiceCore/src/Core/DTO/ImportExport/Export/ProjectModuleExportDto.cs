@@ -1,0 +1,8 @@
+using Zalnomex.Infrastructure.Attributes;
+
+namespace Zalnomex.CommonService.Core.DTO.ImportExport.Export;
+
+[AngularModel]
+public sealed class ProjectModuleExportDto : RoomModuleExportDto
+{
+}

@@ -1,0 +1,9 @@
+using Zalnomex.Infrastructure.Attributes;
+
+namespace Zalnomex.CommonService.Core.DTO.ImportExport.Export;
+
+[AngularModel]
+public sealed class RoomConfigurationProjectExportDto : ExportDto
+{
+  public bool ShowTaskNumber { get; set; }
+}

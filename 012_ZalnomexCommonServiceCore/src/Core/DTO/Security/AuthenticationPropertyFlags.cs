@@ -1,0 +1,9 @@
+namespace Zalnomex.CommonService.Core.DTO
+{
+    [Flags]
+    public enum AuthenticationPropertyFlags
+    {
+        Required = 1,
+        ReadOnly = 2,
+    }
+}

@@ -1,0 +1,5 @@
+namespace Zalnomex.CommonService.Core.Events;
+
+public class SecurityLogData : LogEventData
+{
+}

@@ -1,0 +1,11 @@
+using Zalnomex.Domain;
+
+using Newtonsoft.Json;
+
+namespace Zalnomex.CommonService.Core.Events
+{
+    public class RoomImportExportLogData : RoomLogData
+    {
+        public RoomImportExportLogData() { }
+    }
+}

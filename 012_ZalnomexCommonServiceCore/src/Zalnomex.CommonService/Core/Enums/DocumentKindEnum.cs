@@ -1,0 +1,7 @@
+namespace Zalnomex.CommonService.Core.Enums;
+
+public enum DocumentKindEnum
+{
+    Zalnomex,
+    CyviRel,
+}

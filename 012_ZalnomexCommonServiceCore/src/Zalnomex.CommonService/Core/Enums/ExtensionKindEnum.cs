@@ -1,0 +1,9 @@
+namespace Zalnomex.CommonService.Core.Enums;
+
+using Zalnomex.Infrastructure.Attributes;
+
+[AngularModel]
+public enum ExtensionKindEnum
+{
+    CyviRel
+}

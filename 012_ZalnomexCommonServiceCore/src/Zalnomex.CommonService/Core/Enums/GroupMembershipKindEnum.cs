@@ -1,0 +1,6 @@
+namespace Zalnomex.CommonService.Core.Enums;
+public enum GroupMembershipKindEnum
+{
+    ZalnomexGroups,
+    ActiveDirectoryGroups
+}

@@ -1,0 +1,5 @@
+namespace Zalnomex.CommonService.Core.Enums;
+public enum ResourceDownloadKindEnum
+{
+  Download, Print, View
+}

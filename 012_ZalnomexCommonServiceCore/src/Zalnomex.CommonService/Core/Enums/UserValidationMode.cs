@@ -1,0 +1,8 @@
+namespace Zalnomex.CommonService.Core.Enums;
+public enum UserValidationMode
+{
+  Authentication,
+  Resource,
+  Token,
+  Reference
+}

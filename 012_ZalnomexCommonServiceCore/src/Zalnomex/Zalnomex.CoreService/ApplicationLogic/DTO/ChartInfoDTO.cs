@@ -1,0 +1,9 @@
+using Zalnomex.CommonService.Core.Enum;
+
+namespace Zalnomex.CommonService.Core.DTO;
+
+public class ChartInfoDTO
+{
+    public RoomWidgetChartKindEnum? Kind;
+    public bool? IsCollection;
+}

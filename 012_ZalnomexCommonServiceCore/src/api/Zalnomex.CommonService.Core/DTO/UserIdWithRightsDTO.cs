@@ -1,0 +1,10 @@
+using System;
+
+namespace Zalnomex.CommonService.Core.DTO
+{
+    public class UserIdWithRightsDTO
+    {
+        public Guid Id { get; set; }
+        public UserRightDTO Rights { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using Zalnomex.Infrastructure.Attributes;
+
+namespace Zalnomex.CommonService.Core.DTO.ImportExport.Export
+{
+    [AngularModel]
+    public class ExportDto
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Zalnomex.CoreService.Services;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.CommonService.Core.Interfaces;
+
+public interface IFormChartContentCommonService : IRepositoryService
+{
+    void Delete(ICollection<FormChartContent> chartContents);
+}

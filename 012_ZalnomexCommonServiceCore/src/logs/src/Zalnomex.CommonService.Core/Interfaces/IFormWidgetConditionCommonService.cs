@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Zalnomex.CoreService.Result;
+using Zalnomex.CoreService.Services;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.CommonService.Core.Interfaces;
+
+public interface IFormWidgetConditionCommonService : IRepositoryService
+{
+    Task<InternalServiceResult> Delete(ICollection<FormWidgetCondition> conditions);
+}

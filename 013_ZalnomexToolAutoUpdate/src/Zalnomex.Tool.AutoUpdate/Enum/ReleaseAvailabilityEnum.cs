@@ -1,0 +1,8 @@
+namespace Zalnomex.Tool.AutoUpdate.Enum;
+
+public enum ReleaseAvailabilityEnum
+{
+    Staging,
+    Cloud,
+    OnPrem
+}

@@ -1,0 +1,7 @@
+namespace Zalnomex.Tool.AutoUpdate.Enum;
+
+public enum RepositoryEnum : int
+{
+    Gitlab,
+    PackageIndex
+}

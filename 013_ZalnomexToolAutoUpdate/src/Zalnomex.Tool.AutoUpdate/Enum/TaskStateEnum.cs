@@ -1,0 +1,13 @@
+namespace Zalnomex.Tool.AutoUpdate.Enum;
+
+public enum TaskStateEnum
+{
+    Initialization,
+    Download,
+    Install,
+    Update,
+    SendingEmail,
+    Fail,
+    Cleaning,
+    Done
+}
