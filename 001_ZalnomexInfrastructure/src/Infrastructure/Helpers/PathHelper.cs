@@ -67,7 +67,7 @@ namespace Zalnomex.Infrastructure.Helpers
         /// </summary>
         /// <param name="path"></param>
         /// <returns></returns>
-        public static string EnsurePathExists(string path)
+        public static string EnsurePathExists(this string path)
         {
             if (string.IsNullOrEmpty(Path.GetExtension(path)))
             {

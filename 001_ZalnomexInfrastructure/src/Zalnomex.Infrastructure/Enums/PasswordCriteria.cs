@@ -9,6 +9,7 @@ namespace Zalnomex.Infrastructure.Enums;
 [Flags]
 public enum PasswordCriteria
 {
+    None = 0,
     Number = 1,
     Uppercase = 2,
     Lowercase = 4,
