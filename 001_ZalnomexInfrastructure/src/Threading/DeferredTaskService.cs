@@ -43,12 +43,15 @@ namespace Zalnomex.Infrastructure.Threading
         /// </summary>
         private ILoggerService _logger;
 
+        private readonly CancellationToken _shutdownToken;
+
         /// <summary>
         /// Ctor.
         /// </summary>
-        public DeferredTaskService(IConfigurationService configurationService, ILoggerService loggerService)
+        public DeferredTaskService(IConfigurationService configurationService, ILoggerService loggerService, CancellationToken shutdownToken = default)
         {
             _logger = loggerService;
+            _shutdownToken = shutdownToken;
 
             if (s_ready)
                 return;
@@ -195,7 +198,7 @@ namespace Zalnomex.Infrastructure.Threading
                 var configurationSet = ReadConfiguration(s_cfgPath);
                 var configuration = GetConfiguration(configurationSet, "db");
 
-                s_dbTp = new EngineThreadPool(_logger, "DbTaskPool", (ThreadPriority)configuration.Priority, configuration.Count);
+                s_dbTp = new EngineThreadPool(_logger, "DbTaskPool", (ThreadPriority)configuration.Priority, configuration.Count, _shutdownToken);
                 s_dbTp.Run();
 
                 return s_dbTp;
@@ -212,7 +215,7 @@ namespace Zalnomex.Infrastructure.Threading
                 var configurationSet = ReadConfiguration(s_cfgPath);
                 var configuration = GetConfiguration(configurationSet, "gp");
 
-                s_gpTp = new EngineThreadPool(_logger, "GpTaskPool", (ThreadPriority)configuration.Priority, configuration.Count);
+                s_gpTp = new EngineThreadPool(_logger, "GpTaskPool", (ThreadPriority)configuration.Priority, configuration.Count, _shutdownToken);
                 s_gpTp.Run();
 
                 return s_gpTp;
@@ -229,7 +232,7 @@ namespace Zalnomex.Infrastructure.Threading
                 var configurationSet = ReadConfiguration(s_cfgPath);
                 var configuration = GetConfiguration(configurationSet, "as");
 
-                s_asTp = new EngineThreadPool(_logger, "AsTaskPool", (ThreadPriority)configuration.Priority, configuration.Count);
+                s_asTp = new EngineThreadPool(_logger, "AsTaskPool", (ThreadPriority)configuration.Priority, configuration.Count, _shutdownToken);
                 s_asTp.Run();
 
                 return s_asTp;

@@ -19,8 +19,8 @@ namespace Zalnomex.Infrastructure.Threading
         /// <param name="name">The name of the thread pool.</param>
         /// <param name="priority">Thread priority.</param>
         /// <param name="poolSize">Size of the pool, at least 1.</param>
-        public EngineThreadPool(ILoggerService loggerService, string name, ThreadPriority priority, int poolSize)
-            : base(name, priority, CancellationToken.None)
+        public EngineThreadPool(ILoggerService loggerService, string name, ThreadPriority priority, int poolSize, CancellationToken cancellationToken = default)
+            : base(name, priority, cancellationToken)
         {
             if (poolSize < 1)
                 throw new ArgumentOutOfRangeException("poolSize");
@@ -143,7 +143,7 @@ namespace Zalnomex.Infrastructure.Threading
                 }
                 catch (Exception ex)
                 {
-                    _logger.Warning(GetName(), ex.ToString());
+                    _logger.Warning(ex.ToString(), GetName());
                     continue;
                 }
             }

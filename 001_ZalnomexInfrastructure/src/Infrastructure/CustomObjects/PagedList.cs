@@ -31,7 +31,7 @@ namespace Zalnomex.Infrastructure.CustomObjects
 
         public PagedList(IPagedList<T> source, bool computeTotal = true)
         {
-            Init(source.Items, source.PageIndex, source.PageSize, source.IndexFrom, computeTotal);
+            (PageIndex, PageSize, IndexFrom, TotalCount, TotalPages, Items) = (source.PageIndex, source.PageSize, source.IndexFrom, computeTotal ? source.TotalCount : 0, computeTotal ? source.TotalPages : 0, source.Items);
         }
 
         internal PagedList()

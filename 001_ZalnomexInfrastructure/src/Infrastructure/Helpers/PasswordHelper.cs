@@ -169,7 +169,7 @@ namespace Zalnomex.Infrastructure.Helpers
                 char char_value = (char)secureHelper.Next((int)UserLoginPasswordMaxLength, 127);
                 PasswordCriteria last_criteria = GetCriteria(char_value);
 
-                if (criteria.HasFlag(last_criteria))
+                if (last_criteria != 0 && criteria.HasFlag(last_criteria))
                 {
                     // only use duplicate characters sparingly, and only if there are other options
                     if ((char_value != last_char_value || secureHelper.Next(100) >= 99))

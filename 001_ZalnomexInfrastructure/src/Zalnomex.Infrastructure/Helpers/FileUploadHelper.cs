@@ -50,7 +50,7 @@ namespace Zalnomex.Infrastructure.Helpers
 
         public static bool IsZipFile(string fileName)
         {
-            return IsValidExtension(fileName, ".zip");
+            return IsValidExtension(fileName, "zip");
         }
         public static bool IsImage(Stream file)
         {
