@@ -4,9 +4,9 @@ using Microsoft.EntityFrameworkCore.Metadata.Builders;
 
 namespace Zalnomex.DAL.Context.Configurations
 {
-    public class WatermarkConfigurationConfiguration : IEntityTypeConfiguration<WatermarkConfiguration>
+    public class WatermarkConfigurationConfiguration : IEntityTypeConfiguration<Domain.Entities.WatermarkConfiguration>
     {
-        public void Configure(EntityTypeBuilder<WatermarkConfiguration> builder)
+        public void Configure(EntityTypeBuilder<Domain.Entities.WatermarkConfiguration> builder)
         {
             builder.HasKey(x => new { x.WatermarkId, x.LinkedId, x.Kind });
 

@@ -7,5 +7,6 @@ public enum AclCacheClearAction
     GroupMemberDelete = 3,
     SecurityTemplate = 4,
     Resource = 5,
-    All = 6
+    All = 6,
+    FolderFsScan = 7
 }

@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomContentDescriptionDataFieldRepository(RoomsContext context) : ValueObjectRepository<RoomContentDescriptionDataField>(context), IRoomContentDescriptionDataFieldRepository
+    internal class RoomContentDescriptionDataFieldRepository : ValueObjectRepository<RoomContentDescriptionDataField>, IRoomContentDescriptionDataFieldRepository
     {
     }
 }

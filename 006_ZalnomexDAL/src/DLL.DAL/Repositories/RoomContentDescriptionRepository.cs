@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomContentDescriptionRepository(RoomsContext context) : ValueObjectRepository<RoomContentDescription>(context), IRoomContentDescriptionRepository
+    internal class RoomContentDescriptionRepository : ValueObjectRepository<RoomContentDescription>, IRoomContentDescriptionRepository
     {
     }
 }

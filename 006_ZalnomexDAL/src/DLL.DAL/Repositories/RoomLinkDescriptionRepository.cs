@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomLinkDescriptionRepository(RoomsContext context) : ValueObjectRepository<RoomLinkDescription>(context), IRoomLinkDescriptionRepository
+    internal class RoomLinkDescriptionRepository : ValueObjectRepository<RoomLinkDescription>, IRoomLinkDescriptionRepository
     {
     }
 }

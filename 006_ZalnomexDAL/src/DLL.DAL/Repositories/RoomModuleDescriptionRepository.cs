@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomModuleDescriptionRepository(RoomsContext context) : ValueObjectRepository<RoomModuleDescription>(context), IRoomModuleDescriptionRepository
+    internal class RoomModuleDescriptionRepository : ValueObjectRepository<RoomModuleDescription>, IRoomModuleDescriptionRepository
     {
     }
 }

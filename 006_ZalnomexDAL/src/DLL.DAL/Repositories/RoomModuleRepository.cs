@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomModuleRepository(RoomsContext context) : ValueObjectRepository<RoomModule>(context), IRoomModuleRepository
+    internal class RoomModuleRepository : ValueObjectRepository<RoomModule>, IRoomModuleRepository
     {
     }
 }

@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomProjectRightRepository(RoomsContext context) : ValueObjectRepository<RoomProjectRight>(context), IRoomProjectRightRepository
+    internal class RoomProjectRightRepository : ValueObjectRepository<RoomProjectRight>, IRoomProjectRightRepository
     {
     }
 }

@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DeviceRepository : EntityRepository<int, Device>, IDeviceRepository
     {
-        public DeviceRepository() : base(new ZalnomexContext())
+        public DeviceRepository()
         {
         }
     }

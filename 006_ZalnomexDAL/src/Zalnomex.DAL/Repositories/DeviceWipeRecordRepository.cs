@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DeviceWipeRecordRepository : EntityRepository<int, DeviceWipeRecord>, IDeviceWipeRecordRepository
     {
-        public DeviceWipeRecordRepository() : base(new ZalnomexContext())
+        public DeviceWipeRecordRepository()
         {
         }
     }

@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectoryEmailRepository : ValueObjectRepository<DirectoryEmail>, IDirectoryEmailRepository
     {
-        public DirectoryEmailRepository():base(new ZalnomexContext())
+        public DirectoryEmailRepository()
         {
         }
     }

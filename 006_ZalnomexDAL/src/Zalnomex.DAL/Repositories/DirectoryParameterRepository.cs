@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectoryParameterRepository: ValueObjectRepository<DirectoryParameter>, IDirectoryParameterRepository
     {
-        public DirectoryParameterRepository():base(new ZalnomexContext())
+        public DirectoryParameterRepository()
         {
         }
     }

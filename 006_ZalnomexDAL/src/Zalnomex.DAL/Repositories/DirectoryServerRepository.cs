@@ -9,7 +9,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectoryServerRepository : ValueObjectRepository<DirectoryServer>, IDirectoryServerRepository
     {
-        public DirectoryServerRepository(): base(new ZalnomexContext())
+        public DirectoryServerRepository()
         {
         }
 
@@ -17,7 +17,7 @@ namespace Zalnomex.DAL.Repositories
         {
             queryInclude = queryInclude ?? new QueryInclude<DirectoryServer>(x => x.Include(y => y.Company));
 
-            return GetFirstOrDefault(new(x => x.Company.PublicGuid == companyId, null, null, false)
+            return GetFirstOrDefault(new QueryFilter<DirectoryServer>(x => x.Company.PublicGuid == companyId, null, null, false)
             {
                 IncludeQuery = queryInclude
             });

@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectorySyncEntryActionMessageRepository: ValueObjectRepository<DirectorySyncEntryActionMessage>, IDirectorySyncEntryActionMessageRepository
     {
-        public DirectorySyncEntryActionMessageRepository():base(new ZalnomexContext())
+        public DirectorySyncEntryActionMessageRepository()
         {
         }
     }

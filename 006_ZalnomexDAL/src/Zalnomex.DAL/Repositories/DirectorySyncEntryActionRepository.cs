@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectorySyncEntryActionRepository: ValueObjectRepository<DirectorySyncEntryAction>, IDirectorySyncEntryActionRepository
     {
-        public DirectorySyncEntryActionRepository(): base(new ZalnomexContext())
+        public DirectorySyncEntryActionRepository()
         {
         }
     }

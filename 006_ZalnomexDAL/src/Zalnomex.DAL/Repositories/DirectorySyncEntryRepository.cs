@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectorySyncEntryRepository: ValueObjectRepository<DirectorySyncEntry>, IDirectorySyncEntryRepository
     {
-        public DirectorySyncEntryRepository():base(new ZalnomexContext())
+        public DirectorySyncEntryRepository()
         {
         }
     }

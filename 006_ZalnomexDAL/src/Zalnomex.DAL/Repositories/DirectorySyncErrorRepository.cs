@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectorySyncErrorRepository: ValueObjectRepository<DirectorySyncError>, IDirectorySyncErrorRepository
     {
-        public DirectorySyncErrorRepository():base(new ZalnomexContext())
+        public DirectorySyncErrorRepository()
         {
         }
     }

@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class DirectorySyncRepository : EntityRepository<int, DirectorySync>, IDirectorySyncRepository
     {
-        public DirectorySyncRepository():base(new ZalnomexContext())
+        public DirectorySyncRepository()
         {
         }
     }

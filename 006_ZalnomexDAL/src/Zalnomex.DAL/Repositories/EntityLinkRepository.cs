@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class EntityLinkRepository: ValueObjectRepository<EntityLink>, IEntityLinkRepository
     {
-        public EntityLinkRepository():base(new ZalnomexContext())
+        public EntityLinkRepository()
         {
         }
     }

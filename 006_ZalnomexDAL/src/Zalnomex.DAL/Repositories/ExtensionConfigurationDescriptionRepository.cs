@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class ExtensionConfigurationDescriptionRepository: ValueObjectRepository<ExtensionConfigurationDescription>, IExtensionConfigurationDescriptionRepository
     {
-        public ExtensionConfigurationDescriptionRepository() : base(new ZalnomexContext())
+        public ExtensionConfigurationDescriptionRepository()
         {
         }
     }

@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class ExtensionConfigurationIDPTokenRepository : ValueObjectRepository<ExtensionConfigurationIDPToken>, IExtensionConfigurationIDPTokenRepository
     {
-        public ExtensionConfigurationIDPTokenRepository() : base(new ZalnomexContext())
+        public ExtensionConfigurationIDPTokenRepository()
         {
         }
     }

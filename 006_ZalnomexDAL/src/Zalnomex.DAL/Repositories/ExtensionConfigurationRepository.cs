@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class ExtensionConfigurationRepository : EntityRepository<int,ExtensionConfiguration>, IExtensionConfigurationRepository
     {
-        public ExtensionConfigurationRepository() : base(new ZalnomexContext())
+        public ExtensionConfigurationRepository()
         {
         }
     }

@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     public class ExtensionConfigurationRowRepository : EntityRepository<int,ExtensionConfigurationRow>, IExtensionConfigurationRowRepository
     {
-        public ExtensionConfigurationRowRepository() : base(new ZalnomexContext())
+        public ExtensionConfigurationRowRepository()
         {
         }
     }

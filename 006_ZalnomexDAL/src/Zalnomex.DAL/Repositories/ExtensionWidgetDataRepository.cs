@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     public class ExtensionWidgetDataRepository: ValueObjectRepository<ExtensionWidgetData>, IExtensionWidgetDataRepository
     {
-        public ExtensionWidgetDataRepository() : base(new ZalnomexContext())
+        public ExtensionWidgetDataRepository()
         {
         }
     }

@@ -7,7 +7,7 @@ namespace Zalnomex.DAL.Repositories
 {
     internal class ExtensionWidgetHistoryRepository: EntityRepository<int, ExtensionWidgetHistory>, IExtensionWidgetHistoryRepository
     {
-        public ExtensionWidgetHistoryRepository():base(new ZalnomexContext())
+        public ExtensionWidgetHistoryRepository()
         {
         }
     }

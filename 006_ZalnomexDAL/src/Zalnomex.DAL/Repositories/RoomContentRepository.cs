@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomContentRepository(RoomsContext context) : EntityRepository<int, RoomContent>(context), IRoomContentRepository
+    internal class RoomContentRepository : EntityRepository<int, RoomContent>, IRoomContentRepository
     {
     }
 }

@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomDailySessionRepository(RoomsContext context) : ValueObjectRepository<RoomDailySession>(context), IRoomDailySessionRepository
+    internal class RoomDailySessionRepository : ValueObjectRepository<RoomDailySession>, IRoomDailySessionRepository
     {
     }
 }

@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomDescriptionRepository(RoomsContext context) : ValueObjectRepository<RoomDescription>(context), IRoomDescriptionRepository
+    internal class RoomDescriptionRepository : ValueObjectRepository<RoomDescription>, IRoomDescriptionRepository
     {
     }
 }

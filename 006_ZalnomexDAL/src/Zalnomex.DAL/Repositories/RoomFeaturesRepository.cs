@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomFeaturesRepository(RoomsContext context) : ValueObjectRepository<RoomFeature>(context), IRoomFeaturesRepository
+    internal class RoomFeaturesRepository : ValueObjectRepository<RoomFeature>, IRoomFeaturesRepository
     {
     }
 }

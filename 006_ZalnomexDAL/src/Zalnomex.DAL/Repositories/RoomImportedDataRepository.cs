@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {  
-    internal class RoomImportedDataRepository(RoomsContext context) : ValueObjectRepository<RoomImportedData>(context), IRoomImportedDataRepository
+    internal class RoomImportedDataRepository : ValueObjectRepository<RoomImportedData>, IRoomImportedDataRepository
     {
     }
 }

@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomLinkRepository(RoomsContext context) : EntityRepository<int, RoomLink>(context), IRoomLinkRepository
+    internal class RoomLinkRepository : EntityRepository<int, RoomLink>, IRoomLinkRepository
     {
         
     }

@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomManagerRepository(RoomsContext context) : ValueObjectRepository<RoomManager>(context), IRoomManagerRepository
+    internal class RoomManagerRepository : ValueObjectRepository<RoomManager>, IRoomManagerRepository
     {
     }
 }

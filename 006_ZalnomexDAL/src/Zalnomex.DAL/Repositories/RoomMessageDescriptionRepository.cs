@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomMessageDescriptionRepository(RoomsContext context) : ValueObjectRepository<RoomMessageDescription>(context), IRoomMessageDescriptionRepository
+    internal class RoomMessageDescriptionRepository : ValueObjectRepository<RoomMessageDescription>, IRoomMessageDescriptionRepository
     {
     }
 }

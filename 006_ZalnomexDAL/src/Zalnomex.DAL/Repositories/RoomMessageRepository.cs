@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomMessageRepository(RoomsContext context) : ValueObjectRepository<RoomMessage>(context), IRoomMessageRepository
+    internal class RoomMessageRepository : ValueObjectRepository<RoomMessage>, IRoomMessageRepository
     {
     }
 }

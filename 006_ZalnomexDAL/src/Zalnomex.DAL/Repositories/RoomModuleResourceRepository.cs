@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomModuleResourceRepository(RoomsContext context) : ValueObjectRepository<RoomModuleResource>(context), IRoomModuleResourceRepository
+    internal class RoomModuleResourceRepository : ValueObjectRepository<RoomModuleResource>, IRoomModuleResourceRepository
     {
     }
 }

@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomModuleSidRepository(RoomsContext context) : ValueObjectRepository<RoomModuleSid>(context), IRoomModuleSidRepository
+    internal class RoomModuleSidRepository : ValueObjectRepository<RoomModuleSid>, IRoomModuleSidRepository
     {
     }
 }

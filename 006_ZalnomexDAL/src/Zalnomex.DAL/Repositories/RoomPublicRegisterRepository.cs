@@ -6,7 +6,7 @@ using Zalnomex.DAL.Repositories.Core;
 
 namespace Zalnomex.DAL.Repositories
 {
-    internal class RoomPublicRegisterRepository(RoomsContext context) : ValueObjectRepository<RoomPublicRegister>(context), IRoomPublicRegisterRepository
+    internal class RoomPublicRegisterRepository : ValueObjectRepository<RoomPublicRegister>, IRoomPublicRegisterRepository
     {
     }
 }

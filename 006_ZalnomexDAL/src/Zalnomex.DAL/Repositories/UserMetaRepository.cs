@@ -2,7 +2,6 @@ using Zalnomex.DAL.Context;
 using Zalnomex.DAL.Repositories.Core;
 using Zalnomex.DAL.Repositories.Interfaces;
 using Zalnomex.Domain.Entities;
-using Zalnomex.Domain.Enums.User.Data;
 
 namespace Zalnomex.DAL.Repositories {
     internal class UserMetaRepository : ValueObjectRepository<UserMeta>, IUserMetaRepository {}

@@ -18,6 +18,7 @@ namespace Zalnomex.DAL.Context
         protected ZalnomexBaseContext(DbContextOptions options)
             : base(options)
         {
+            ConnectionString = options.Extensions.OfType<Microsoft.EntityFrameworkCore.Infrastructure.RelationalOptionsExtension>().FirstOrDefault() is { } relational ? relational.ConnectionString ?? relational.Connection?.ConnectionString : null;
         }
 
         private static DbContextOptions<ZalnomexContext> GetOptions(string connectionString)

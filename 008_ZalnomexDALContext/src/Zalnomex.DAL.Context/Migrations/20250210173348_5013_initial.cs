@@ -1,5 +1,4 @@
 using System;
-using Zalnomex.Domain.Models;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 

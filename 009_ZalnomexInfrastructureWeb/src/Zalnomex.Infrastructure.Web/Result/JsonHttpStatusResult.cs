@@ -52,5 +52,6 @@ public class JsonHttpStatusResult : JsonResult
     {
         this.SerializerSettings = JsonSerializerSettings;
         this.HttpStatus = httpStatus;
+        this.StatusCode = (int)httpStatus;
     }
 }

@@ -14,8 +14,8 @@ using Microsoft.EntityFrameworkCore;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ClientRepository(ZalnomexDbContext dbContext)
-    : EntityRepository<int, Client>(dbContext), IClientRepository
+internal class ClientRepository
+    : EntityRepository<int, Client>, IClientRepository
 {
     public Client GetClient(KnownClientId knownClientId)
     {

@@ -5,7 +5,7 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ClientStorageDescriptionRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<ClientStorageDescription>(dbContext), IClientStorageDescriptionRepository
+internal class ClientStorageDescriptionRepository
+    : ValueObjectRepository<ClientStorageDescription>, IClientStorageDescriptionRepository
 {
 }

@@ -5,7 +5,7 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ClientUserRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<ClientUser>(dbContext), IClientUserRepository
+internal class ClientUserRepository
+    : ValueObjectRepository<ClientUser>, IClientUserRepository
 {
 }

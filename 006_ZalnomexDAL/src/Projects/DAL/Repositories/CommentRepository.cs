@@ -5,7 +5,7 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class CommentRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<Comment>(dbContext), ICommentRepository
+internal class CommentRepository
+    : ValueObjectRepository<Comment>, ICommentRepository
 {
 }

@@ -5,7 +5,7 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class CompanyEDSRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<CompanyEDS>(dbContext), ICompanyEDSRepository
+internal class CompanyEDSRepository
+    : ValueObjectRepository<CompanyEDS>, ICompanyEDSRepository
 {
 }

@@ -7,8 +7,8 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class CompanyEdsUserDataRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<CompanyEDSUserData>(dbContext), ICompanyEdsUserDataRepository
+internal class CompanyEdsUserDataRepository
+    : ValueObjectRepository<CompanyEDSUserData>, ICompanyEdsUserDataRepository
 {
     public IEnumerable<CompanyEDSUserData> GetById(int companyId, int userId)
         => GetAll(new QueryFilter<CompanyEDSUserData>

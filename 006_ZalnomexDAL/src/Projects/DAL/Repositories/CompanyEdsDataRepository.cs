@@ -7,8 +7,8 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class CompanyEdsDataRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<CompanyEDSData>(dbContext), ICompanyEdsDataRepository
+internal class CompanyEdsDataRepository
+    : ValueObjectRepository<CompanyEDSData>, ICompanyEdsDataRepository
 {
     public ICollection<CompanyEDSData> GetById(int companyId)
         => GetAll(new QueryFilter<CompanyEDSData>()

@@ -6,8 +6,8 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class CompanyEdsUserResourceDataRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<CompanyEDSUserResourceData>(dbContext), ICompanyEdsUserResourceDataRepository
+internal class CompanyEdsUserResourceDataRepository
+    : ValueObjectRepository<CompanyEDSUserResourceData>, ICompanyEdsUserResourceDataRepository
 {
     public CompanyEDSUserResourceData Get(int companyId, int userId, int resourceId, int offset)
         => GetFirstOrDefault(new QueryFilter<CompanyEDSUserResourceData>

@@ -5,7 +5,7 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-public class CompanyExtensionRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<CompanyExtension>(dbContext), ICompanyExtensionRepository
+public class CompanyExtensionRepository
+    : ValueObjectRepository<CompanyExtension>, ICompanyExtensionRepository
 {
 }

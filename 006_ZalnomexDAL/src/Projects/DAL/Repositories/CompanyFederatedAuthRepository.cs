@@ -5,7 +5,7 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class CompanyFederatedAuthRepository(ZalnomexDbContext dbContext)
-    : EntityRepository<int, CompanyFederatedAuth>(dbContext), ICompanyFederatedAuthRepository
+internal class CompanyFederatedAuthRepository
+    : EntityRepository<int, CompanyFederatedAuth>, ICompanyFederatedAuthRepository
 {
 }

@@ -5,7 +5,7 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class CompanyGroupPublicRegisterRepository(ZalnomexDbContext dbContext)
-    : ValueObjectRepository<CompanyGroupPublicRegister>(dbContext), ICompanyGroupPublicRegisterRepository
+internal class CompanyGroupPublicRegisterRepository
+    : ValueObjectRepository<CompanyGroupPublicRegister>, ICompanyGroupPublicRegisterRepository
 {
 }

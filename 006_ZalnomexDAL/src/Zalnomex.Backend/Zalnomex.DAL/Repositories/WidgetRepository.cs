@@ -7,8 +7,8 @@ using Microsoft.EntityFrameworkCore;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class WidgetRepository(ZalnomexDbContext context) :
-	EntityRepository<int, Widget>(context), IWidgetRepository
+internal class WidgetRepository :
+	EntityRepository<int, Widget>, IWidgetRepository
 {
 	public Widget? GetById(int widgetId)
 	{

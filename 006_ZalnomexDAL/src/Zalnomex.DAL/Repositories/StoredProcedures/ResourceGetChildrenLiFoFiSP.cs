@@ -12,7 +12,7 @@ public class ResourceGetChildrenLiFoFiSP : StoredProcedureList<ResourceGetChildr
     public override bool HasCustomReader => true;
 
     public override Resource CustomReader(SqlDataReader reader) =>
-        new()
+        new Resource()
         {
             Id = GetProperty<int>(reader, "Id"),
             TypeId = GetProperty<short>(reader, "TypeId"),

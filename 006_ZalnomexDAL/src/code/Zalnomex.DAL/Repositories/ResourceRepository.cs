@@ -40,7 +40,7 @@ namespace Zalnomex.DAL.Repositories
         {
             return GetFirstOrDefault(new QueryFilter<Resource>()
             {
-                Predicate = e => e.ContainerId == resourceId && e.FolderKind == ResourceFolderKind.Bin && e.HostId != null
+                Predicate = e => e.ContainerId == resourceId && e.FolderKind == FolderKind.Bin && e.HostId != null
             });
         }
     }

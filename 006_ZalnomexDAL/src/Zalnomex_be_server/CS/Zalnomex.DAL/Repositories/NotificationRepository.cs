@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class NotificationRepository() : ValueObjectRepository<Notification>(StorageBoxZalnomexContext.Instance), INotificationRepository;
+internal class NotificationRepository : ValueObjectRepository<Notification>, INotificationRepository;

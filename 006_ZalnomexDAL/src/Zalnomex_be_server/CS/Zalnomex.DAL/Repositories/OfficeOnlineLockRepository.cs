@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class OfficeOnlineLockRepository() : ValueObjectRepository<OfficeOnlineLock>(StorageBoxZalnomexContext.Instance), IOfficeOnlineLockRepository;
+internal class OfficeOnlineLockRepository : ValueObjectRepository<OfficeOnlineLock>, IOfficeOnlineLockRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class OfficeOnlineSessionRepository() : ValueObjectRepository<OfficeOnlineSession>(StorageBoxZalnomexContext.Instance), IOfficeOnlineSessionRepository;
+internal class OfficeOnlineSessionRepository : ValueObjectRepository<OfficeOnlineSession>, IOfficeOnlineSessionRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectBoardDescriptionRepository() : ValueObjectRepository<ProjectBoardDescription>(StorageBoxZalnomexContext.Instance), IProjectBoardDescriptionRepository;
+internal class ProjectBoardDescriptionRepository : ValueObjectRepository<ProjectBoardDescription>, IProjectBoardDescriptionRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectBoardRepository() : EntityRepository<int, ProjectBoard>(StorageBoxZalnomexContext.Instance), IProjectBoardRepository;
+internal class ProjectBoardRepository : EntityRepository<int, ProjectBoard>, IProjectBoardRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectDescriptionRepository() : ValueObjectRepository<ProjectDescription>(StorageBoxZalnomexContext.Instance), IProjectDescriptionRepository;
+internal class ProjectDescriptionRepository : ValueObjectRepository<ProjectDescription>, IProjectDescriptionRepository;

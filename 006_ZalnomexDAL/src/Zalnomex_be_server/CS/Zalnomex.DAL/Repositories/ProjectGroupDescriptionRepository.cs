@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectGroupDescriptionRepository() : ValueObjectRepository<ProjectGroupDescription>(StorageBoxZalnomexContext.Instance), IProjectGroupDescriptionRepository;
+internal class ProjectGroupDescriptionRepository : ValueObjectRepository<ProjectGroupDescription>, IProjectGroupDescriptionRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectGroupRepository() : EntityRepository<int, ProjectGroup>(StorageBoxZalnomexContext.Instance), IProjectGroupRepository;
+internal class ProjectGroupRepository : EntityRepository<int, ProjectGroup>, IProjectGroupRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectRepository() : EntityRepository<int, Project>(StorageBoxZalnomexContext.Instance), IProjectRepository;
+internal class ProjectRepository : EntityRepository<int, Project>, IProjectRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectSidRepository() : ValueObjectRepository<ProjectSid>(StorageBoxZalnomexContext.Instance), IProjectSidRepository;
+internal class ProjectSidRepository : ValueObjectRepository<ProjectSid>, IProjectSidRepository;

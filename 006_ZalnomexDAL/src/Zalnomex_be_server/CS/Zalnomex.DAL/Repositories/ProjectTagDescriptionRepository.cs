@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTagDescriptionRepository() : ValueObjectRepository<ProjectTagDescription>(StorageBoxZalnomexContext.Instance), IProjectTagDescriptionRepository;
+internal class ProjectTagDescriptionRepository : ValueObjectRepository<ProjectTagDescription>, IProjectTagDescriptionRepository;

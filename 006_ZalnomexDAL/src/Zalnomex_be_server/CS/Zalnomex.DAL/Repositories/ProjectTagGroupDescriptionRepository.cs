@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTagGroupDescriptionRepository() : ValueObjectRepository<ProjectTagGroupDescription>(StorageBoxZalnomexContext.Instance), IProjectTagGroupDescriptionRepository;
+internal class ProjectTagGroupDescriptionRepository : ValueObjectRepository<ProjectTagGroupDescription>, IProjectTagGroupDescriptionRepository;

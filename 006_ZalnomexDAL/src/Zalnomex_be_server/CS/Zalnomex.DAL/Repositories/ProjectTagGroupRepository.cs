@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTagGroupRepository() : EntityRepository<int, ProjectTagGroup>(StorageBoxZalnomexContext.Instance), IProjectTagGroupRepository;
+internal class ProjectTagGroupRepository : EntityRepository<int, ProjectTagGroup>, IProjectTagGroupRepository;

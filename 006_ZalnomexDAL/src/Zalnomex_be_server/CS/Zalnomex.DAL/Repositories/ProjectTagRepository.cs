@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTagRepository() : EntityRepository<int, ProjectTag>(StorageBoxZalnomexContext.Instance), IProjectTagRepository;
+internal class ProjectTagRepository : EntityRepository<int, ProjectTag>, IProjectTagRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTaskDescriptionRepository() : ValueObjectRepository<ProjectTaskDescription>(StorageBoxZalnomexContext.Instance), IProjectTaskDescriptionRepository;
+internal class ProjectTaskDescriptionRepository : ValueObjectRepository<ProjectTaskDescription>, IProjectTaskDescriptionRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTaskEmailReminderRepository() : EntityRepository<int, ProjectTaskEmailReminder>(StorageBoxZalnomexContext.Instance), IProjectTaskEmailReminderRepository;
+internal class ProjectTaskEmailReminderRepository : EntityRepository<int, ProjectTaskEmailReminder>, IProjectTaskEmailReminderRepository;

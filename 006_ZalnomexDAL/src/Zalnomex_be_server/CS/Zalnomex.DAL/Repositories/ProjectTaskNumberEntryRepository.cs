@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTaskNumberEntryRepository() : ValueObjectRepository<ProjectTaskNumberEntry>(StorageBoxZalnomexContext.Instance), IProjectTaskNumberEntryRepository;
+internal class ProjectTaskNumberEntryRepository : ValueObjectRepository<ProjectTaskNumberEntry>, IProjectTaskNumberEntryRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTaskNumberRepository() : EntityRepository<int, ProjectTaskNumber>(StorageBoxZalnomexContext.Instance), IProjectTaskNumberRepository;
+internal class ProjectTaskNumberRepository : EntityRepository<int, ProjectTaskNumber>, IProjectTaskNumberRepository;

@@ -5,4 +5,4 @@ using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories;
 
-internal class ProjectTaskRepository() : EntityRepository<int, ProjectTask>(StorageBoxZalnomexContext.Instance), IProjectTaskRepository;
+internal class ProjectTaskRepository : EntityRepository<int, ProjectTask>, IProjectTaskRepository;

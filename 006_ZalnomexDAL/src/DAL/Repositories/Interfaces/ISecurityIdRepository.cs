@@ -1,0 +1,8 @@
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories.Interfaces;
+
+public interface ISecurityIdRepository : IEntityRepository<int, SecurityId>
+{
+}

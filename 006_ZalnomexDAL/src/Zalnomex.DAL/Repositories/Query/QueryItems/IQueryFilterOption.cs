@@ -1,0 +1,6 @@
+namespace Zalnomex.DAL.Repositories.Query.QueryItems
+{
+    public interface IQueryFilterOption
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Zalnomex.DAL.Repositories.Core;
+using Zalnomex.Domain.Entities;
+
+namespace Zalnomex.DAL.Repositories.Interfaces
+{
+    public interface IFormWidgetContentNameDescriptionRepository : IValueObjectRepository<FormWidgetContentNameDescription>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zalnomex.Domain
+{
+    public enum CompanyMode
+    {
+        None,
+        Hub,
+        File,
+        Intranet
+    }
+}

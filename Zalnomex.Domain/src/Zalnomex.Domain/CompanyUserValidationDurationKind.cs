@@ -1,0 +1,11 @@
+namespace Zalnomex.Domain
+{
+    public enum CompanyUserValidationDurationKind
+    {
+        ExpireInOneDay,
+        ExpireInSevenDays,
+        ExpireInThirtyDays,
+        ExpireInNinetyDays,
+        ExpireInOneHundredAndHeightyDays
+    }
+}

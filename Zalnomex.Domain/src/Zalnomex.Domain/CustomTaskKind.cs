@@ -1,0 +1,8 @@
+namespace Zalnomex.Domain
+{
+    public enum CustomTaskKind
+    {
+        Regular,
+        Sign
+    }
+}

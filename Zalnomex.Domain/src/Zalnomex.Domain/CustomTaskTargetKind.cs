@@ -1,0 +1,10 @@
+namespace Zalnomex.Domain
+{
+    public enum CustomTaskTargetKind
+    {
+        Widget,
+        ProjectTask,
+        CalendarEvent,
+        Resource
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalnomex.Domain
+{
+    public enum CyviRelDownloadFilesContentPush
+    {
+        EndDownloadFilesContent,
+        LayerMask,
+        StartDownloadFilesContent
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zalnomex.Domain
+{
+    public enum CyviRelRefreshIconCachePush
+    {
+        EndFetchIcon,
+        IconFetched,
+        LayerMask,
+        StartFetchIcon
+    }
+}

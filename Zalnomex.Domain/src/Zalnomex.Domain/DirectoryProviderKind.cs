@@ -1,0 +1,7 @@
+namespace Zalnomex.Domain
+{
+    public enum DirectoryProviderKind
+    {
+        ActiveDirectory
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class AutoDisablingMailToken : IEntity<int>
+    {
+        public int? CompanyId { get; set; }
+        public int Id { get; set; }
+        public int? UserId { get; set; }
+
+        public virtual Company Company { get; set; }
+        public virtual User User { get; set; }
+    }
+}

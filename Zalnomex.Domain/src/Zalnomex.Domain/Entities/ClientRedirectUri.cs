@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class ClientRedirectUri : ValueObject<ClientRedirectUri>
+    {
+        public int ClientId { get; set; }
+        public string FrameOrigin { get; set; }
+        public int OrderValue { get; set; }
+        public string Uri { get; set; }
+    }
+}

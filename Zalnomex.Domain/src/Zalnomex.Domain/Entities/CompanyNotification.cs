@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class CompanyNotification : ValueObject<CompanyNotification>
+    {
+        public int DefaultNotificationFrequency { get; set; }
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class CompanySsoGroups : ValueObject<CompanySsoGroups>
+    {
+        public int CompanyGroupId { get; set; }
+        public int CompanySsoId { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class CompanyUserViewer : ValueObject<CompanyUserViewer>
+    {
+        public int CompanyId { get; set; }
+        public int UserId { get; set; }
+        public int Viewer { get; set; }
+
+        public virtual Company Company { get; set; }
+    }
+}

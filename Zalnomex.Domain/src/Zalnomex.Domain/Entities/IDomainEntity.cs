@@ -1,0 +1,6 @@
+namespace Zalnomex.Domain.Entities
+{
+    public interface IDomainEntity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalnomex.Domain.Entities.Resources.Events
+{
+    public enum ResourceLogEventKind
+    {
+
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class RoomAdministrator : ValueObject<RoomAdministrator>
+    {
+        public int RoomId { get; set; }
+        public int Sid { get; set; }
+
+        public virtual Room Room { get; set; }
+        public virtual SecurityId SecurityId { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class RoomSession : ValueObject<RoomSession>
+    {
+        public int RoomId { get; set; }
+        public int UserId { get; set; }
+
+        public virtual Room Room { get; set; }
+        public virtual User User { get; set; }
+    }
+}

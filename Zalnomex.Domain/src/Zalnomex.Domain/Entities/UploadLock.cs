@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class UploadLock : ValueObject<UploadLock>
+    {
+        [Key]
+        public int FileId { get; set; }
+        public DateTime LastActivity { get; set; }
+        public int? Sid { get; set; }
+
+        public virtual Resource Resource { get; set; }
+        public virtual SecurityId SecurityId { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace Zalnomex.Domain.Entities
+{
+    public class WidgetDescription : ValueObject<WidgetDescription>
+    {
+        public int Lcid { get; set; }
+        public int WidgetId { get; set; }
+        public int Name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalnomex.Domain.EntitiesEnum
+{
+    public enum RoomImportedDataKind
+    {
+
+    }
+}

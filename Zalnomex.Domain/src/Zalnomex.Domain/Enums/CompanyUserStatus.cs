@@ -1,0 +1,8 @@
+namespace Zalnomex.Domain.Enums
+{
+    public enum CompanyUserStatus
+    {
+        Approved,
+        Deleted
+    }
+}

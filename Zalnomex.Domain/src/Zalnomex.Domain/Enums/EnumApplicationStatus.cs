@@ -1,0 +1,7 @@
+namespace Zalnomex.Domain.Enums
+{
+    public enum EnumApplicationStatus
+    {
+        Deleted
+    }
+}

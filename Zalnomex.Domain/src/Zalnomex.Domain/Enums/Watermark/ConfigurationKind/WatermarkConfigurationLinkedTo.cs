@@ -1,0 +1,8 @@
+namespace Zalnomex.Domain.Enums.Watermark.ConfigurationKind
+{
+    public enum WatermarkConfigurationLinkedTo
+    {
+        Resource,
+        Widget
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalnomex.Domain
+{
+    public enum FolderKind : byte
+    {
+        Company,
+        Bin
+    }
+}

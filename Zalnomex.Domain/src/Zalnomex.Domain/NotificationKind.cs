@@ -1,0 +1,39 @@
+namespace Zalnomex.Domain
+{
+    public enum NotificationKind
+    {
+        ApprovalDenied,
+        ApprovalExpired,
+        ApprovalGranted,
+        ApprovalRequested,
+        ContentAdded,
+        ContentChanged,
+        ContentDeleted,
+        ContentShared,
+        ContentUnshared,
+        GroupCreated,
+        GroupDeleted,
+        GroupMemberAdded,
+        GroupMemberRemoved,
+        HubCreated,
+        HubDeleted,
+        HubMemberAdded,
+        HubMemberRemoved,
+        None,
+        StorageQuotaExceeded,
+        StorageQuotaNearlyReached,
+        TaskAssigned,
+        TaskCompleted,
+        TaskDueDateChanged,
+        TaskRejected,
+        UserActivated,
+        UserDeactivated,
+        UserInvited,
+        UserLocked,
+        UserPasswordChanged,
+        UserProfileChanged,
+        UserRoleChanged,
+        UserUnlocked,
+        WorkflowReminder
+    }
+}

@@ -1,0 +1,12 @@
+namespace Zalnomex.Domain
+{
+    public enum OperationGroup
+    {
+        Comment,
+        File,
+        Folder,
+        None,
+        Share,
+        Topic
+    }
+}

@@ -1,0 +1,12 @@
+namespace Zalnomex.Domain
+{
+    public enum ResourceAttributeKind
+    {
+        Bool,
+        Counter,
+        Int,
+        Option,
+        String,
+        Visibility
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zalnomex.Domain
+{
+    public enum Resource_MetaKind
+    {
+        Like = 1,
+        Pin = 100
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalnomex.Domain
+{
+    public enum RoomImportExportPush
+    {
+        Export,
+        Import,
+        LayerMask
+    }
+}

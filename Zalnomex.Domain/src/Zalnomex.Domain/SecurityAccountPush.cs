@@ -1,0 +1,12 @@
+namespace Zalnomex.Domain
+{
+    public enum SecurityAccountPush
+    {
+        Deletion,
+        Disable,
+        LayerMask,
+        PublicRegisterAcceptPendingUser,
+        PublicRegisterAddPendingUser,
+        PublicRegisterRejectPendingUser
+    }
+}

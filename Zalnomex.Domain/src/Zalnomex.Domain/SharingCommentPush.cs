@@ -1,0 +1,11 @@
+namespace Zalnomex.Domain
+{
+    public enum SharingCommentPush
+    {
+        Creation,
+        Deletion,
+        LayerMask,
+        Mention,
+        Write
+    }
+}

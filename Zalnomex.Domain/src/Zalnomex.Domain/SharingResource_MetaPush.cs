@@ -1,0 +1,9 @@
+namespace Zalnomex.Domain
+{
+    public enum SharingResource_MetaPush
+    {
+        Creation,
+        Deletion,
+        LayerMask
+    }
+}

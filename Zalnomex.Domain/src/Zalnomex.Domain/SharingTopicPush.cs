@@ -1,0 +1,11 @@
+namespace Zalnomex.Domain
+{
+    public enum SharingTopicPush
+    {
+        Creation,
+        Deletion,
+        LayerMask,
+        Mention,
+        Write
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zalnomex.Domain
+{
+    public enum SsoDataEncryption
+    {
+        Aes128,
+        Aes192,
+        Aes256,
+        TripleDES_cbc
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zalnomex.Domain
+{
+    public enum SsoDigest
+    {
+        Sha1,
+        Sha256,
+        Sha384,
+        Sha512
+    }
+}

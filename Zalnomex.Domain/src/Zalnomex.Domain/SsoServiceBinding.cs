@@ -1,0 +1,8 @@
+namespace Zalnomex.Domain
+{
+    public enum SsoServiceBinding
+    {
+        Post,
+        Redirect
+    }
+}

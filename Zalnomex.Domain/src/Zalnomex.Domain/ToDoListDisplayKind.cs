@@ -1,0 +1,8 @@
+namespace Zalnomex.Domain
+{
+    public enum ToDoListDisplayKind
+    {
+        CurrentWidget,
+        Overview
+    }
+}

@@ -1,0 +1,11 @@
+namespace Zalnomex.Domain
+{
+    public enum UserKind
+    {
+        Admin,
+        None,
+        All,
+        Internal,
+        External
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zalnomex.Domain
+{
+    public class VirtualNotificationResource
+    {
+    }
+}
