@@ -12,7 +12,7 @@ namespace Zalnomex.CoreService.Adapter
         /// <summary>
         /// Converts one enum type to another. Names of enum constructors must be same.
         /// </summary>
-        public static TResult Convert<TResult, TValue>(TValue source)
+        public static TResult Convert<TResult, TValue>(this TValue source)
             where TResult : struct, IConvertible, IComparable, IFormattable
             where TValue : struct, IConvertible, IComparable, IFormattable
         {

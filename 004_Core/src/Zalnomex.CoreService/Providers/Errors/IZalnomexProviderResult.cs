@@ -1,0 +1,9 @@
+namespace Zalnomex.CoreService.Providers.Errors
+{
+    /// <summary>
+    /// Marks the results of the providers.
+    /// </summary>
+    public interface IZalnomexProviderResult
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalnomex.CoreService.Providers
+{
+    /// <summary>
+    /// Marks the providers of the product.
+    /// </summary>
+    public interface IZalnomexProvider
+    {
+    }
+}
