@@ -25,7 +25,7 @@ public class CalendarModuleConfigurationService : ICalendarModuleConfigurationSe
     {
         try
         {
-            var storagePath = PathConstant.GetStoragePath(_configurationService.Settings, StorageLocation.CalendarEventType, streamId.ToString());
+            var storagePath = PathConstant.GetStoragePath(_configurationService.Settings, StorageLocation.RoomCalendarEventType, streamId.ToString());
 
             using (var streamWriter = new StreamWriter(new FileStream(storagePath + CalendarMimeExtension, FileMode.Create, FileAccess.Write, FileShare.None), Encoding.UTF8))
                 streamWriter.WriteLine("image/svg+xml");
@@ -41,7 +41,7 @@ public class CalendarModuleConfigurationService : ICalendarModuleConfigurationSe
 
     public void DeleteCalendarEventTypeImage(Guid taskTypeId)
     {
-        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.CalendarEventType);
+        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.RoomCalendarEventType);
         var mimeFilePath = Path.Combine(folderPath, taskTypeId + CalendarMimeExtension);
         var dataFilePath = Path.Combine(folderPath, taskTypeId + CalendarStreamExtension);
 

@@ -26,7 +26,7 @@ public class DashboardModuleConfigurationService : IDashboardModuleConfiguration
 
     public FileDataDTO GetPageImage(Guid pageId)
     {
-        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.Dashboard);
+        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.RoomDashboard);
         var mimeFilePath = Path.Combine(folderPath, pageId + DashboardMimeExtension);
         var dataFilePath = Path.Combine(folderPath, pageId + DashboardStreamExtension);
         return _configurationService.GetImage(dataFilePath, mimeFilePath, "application/octet-stream");
@@ -36,7 +36,7 @@ public class DashboardModuleConfigurationService : IDashboardModuleConfiguration
     {
         try
         {
-            var storagePath = PathConstant.GetStoragePath(_configurationService.Settings, StorageLocation.Dashboard, streamId.ToString());
+            var storagePath = PathConstant.GetStoragePath(_configurationService.Settings, StorageLocation.RoomDashboard, streamId.ToString());
 
             using (var streamWriter = new StreamWriter(new FileStream(storagePath + DashboardMimeExtension, FileMode.Create, FileAccess.Write, FileShare.None), Encoding.UTF8))
                 streamWriter.WriteLine("image/svg+xml");
@@ -58,7 +58,7 @@ public class DashboardModuleConfigurationService : IDashboardModuleConfiguration
             return;
         }
 
-        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.Dashboard);
+        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.RoomDashboard);
         var dataFilePath = Path.Combine(folderPath, pageId + DashboardStreamExtension);
         using (var dataStream = new FileStream(dataFilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite | FileShare.Delete))
         {
@@ -74,7 +74,7 @@ public class DashboardModuleConfigurationService : IDashboardModuleConfiguration
 
     public void DeletePageImage(Guid pageId)
     {
-        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.Dashboard);
+        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.RoomDashboard);
         var mimeFilePath = Path.Combine(folderPath, pageId + DashboardMimeExtension);
         var dataFilePath = Path.Combine(folderPath, pageId + DashboardStreamExtension);
 

@@ -26,7 +26,7 @@ public class ProjectModuleConfigurationService : IProjectModuleConfigurationServ
 
     public FileDataDTO GetTaskTypeImage(Guid taskTypeId)
     {
-        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.ProjectTaskType);
+        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.RoomProjectTaskType);
         var mimeFilePath = Path.Combine(folderPath, taskTypeId + ProjectMimeExtension);
         var dataFilePath = Path.Combine(folderPath, taskTypeId + ProjectStreamExtension);
         return _configurationService.GetImage(dataFilePath, mimeFilePath, "application/octet-stream");
@@ -36,7 +36,7 @@ public class ProjectModuleConfigurationService : IProjectModuleConfigurationServ
     {
         try
         {
-            var storagePath = PathConstant.GetStoragePath(_configurationService.Settings, StorageLocation.ProjectTaskType, streamId.ToString());
+            var storagePath = PathConstant.GetStoragePath(_configurationService.Settings, StorageLocation.RoomProjectTaskType, streamId.ToString());
 
             using (var streamWriter = new StreamWriter(new FileStream(storagePath + ProjectMimeExtension, FileMode.Create, FileAccess.Write, FileShare.None), Encoding.UTF8))
                 streamWriter.WriteLine("image/svg+xml");
@@ -58,7 +58,7 @@ public class ProjectModuleConfigurationService : IProjectModuleConfigurationServ
             return;
         }
 
-        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.ProjectTaskType);
+        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.RoomProjectTaskType);
         var dataFilePath = Path.Combine(folderPath, taskTypeId + ProjectStreamExtension);
         using (var dataStream = new FileStream(dataFilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite | FileShare.Delete))
         {
@@ -74,7 +74,7 @@ public class ProjectModuleConfigurationService : IProjectModuleConfigurationServ
 
     public void DeleteTaskTypeImage(Guid taskTypeId)
     {
-        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.ProjectTaskType);
+        var folderPath = PathConstant.GetStoragePath(_configurationService.Settings.StorageLocation, StorageLocation.RoomProjectTaskType);
         var mimeFilePath = Path.Combine(folderPath, taskTypeId + ProjectMimeExtension);
         var dataFilePath = Path.Combine(folderPath, taskTypeId + ProjectStreamExtension);
 

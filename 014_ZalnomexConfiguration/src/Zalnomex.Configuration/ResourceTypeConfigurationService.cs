@@ -186,7 +186,7 @@ namespace Zalnomex.Configuration
 
             var mimeType = "image/svg+xml";
             string svgname;
-            if (resourceTypeIconKind == ResourceTypeIconKind.Cyvirel)
+            if (resourceTypeIconKind == ResourceTypeIconKind.CyviRel)
             {
                 svgname = (resourceType.CyviRelSvg ?? GetFile().CyviRelSvg) + ".svg";
             }

@@ -18,4 +18,10 @@ public enum GetPictureStreamMode
     RoomLogo,
     RoomBackground,
     RoomLink,
+
+    Logo,
+    Avatar,
+    ProfileBackground,
+    Room,
+    Extension,
 }

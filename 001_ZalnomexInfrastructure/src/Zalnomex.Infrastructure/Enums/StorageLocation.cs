@@ -33,4 +33,23 @@ public enum StorageLocation
 
     CyviRelIcons,
     CyviRelOfficeOnline,
+    CyviRelOfficeOnlineTemp,
+
+    Attachments,
+    Extension,
+    Logo,
+    Avatar,
+    ProfileBackground,
+    Admin,
+    Features,
+    WebCustomization,
+    UserIcon,
+    UserRepresentImage,
+    OrgIcon,
+    OrgRepresentImage,
+    OrgHomeImage,
+    OrgNote,
+    OrgMemo,
+    MetatimeLogo,
+    MailTemplate,
 }

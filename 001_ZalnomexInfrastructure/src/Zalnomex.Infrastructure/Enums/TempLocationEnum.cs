@@ -10,4 +10,5 @@ public enum TempLocationEnum
     EmailBroadcast,
     Log,
     ImportExport,
+    TempFile,
 }

@@ -17,5 +17,10 @@ public enum ViewerDte: byte
     OfficeOnline            = 1 << 2,
     All                     = Zalnomex |
                               OfficeDesktop |
-                              OfficeOnline
+                              OfficeOnline,
+    Undefined               = None,
+    Image                   = 1 << 3,
+    Office                  = 1 << 4,
+    Xdate                   = 1 << 5,
+    Text                    = 1 << 6,
 }

@@ -14,5 +14,5 @@ public class AppConfigurationJsonObject
     public string InstanceName { get; set; }
 
     [JsonProperty("production")]
-    public bool Production { get; set; }
+    public bool? Production { get; set; }
 }

@@ -124,6 +124,29 @@ public static class PathConstant
                 path = Path.Combine(storagePath, "CyviRel",
                     "OfficeOnline");
                 break;
+            case StorageLocation.CyviRelOfficeOnlineTemp:
+                path = Path.Combine(storagePath, "CyviRel",
+                    "OfficeOnlineTemp");
+                break;
+            case StorageLocation.Attachments:
+            case StorageLocation.Extension:
+            case StorageLocation.Logo:
+            case StorageLocation.Avatar:
+            case StorageLocation.ProfileBackground:
+            case StorageLocation.Admin:
+            case StorageLocation.Features:
+            case StorageLocation.WebCustomization:
+            case StorageLocation.UserIcon:
+            case StorageLocation.UserRepresentImage:
+            case StorageLocation.OrgIcon:
+            case StorageLocation.OrgRepresentImage:
+            case StorageLocation.OrgHomeImage:
+            case StorageLocation.OrgNote:
+            case StorageLocation.OrgMemo:
+            case StorageLocation.MetatimeLogo:
+            case StorageLocation.MailTemplate:
+                path = Path.Combine(storagePath, location.ToString());
+                break;
             default:
                 path = storagePath;
                 break;

@@ -22,7 +22,7 @@ namespace Zalnomex.Infrastructure.Configuration
         /// <param name="viewable">False, if resource cannot be viewed online</param>
         /// <param name="editable">False, if resource cannot be edited online</param>
         /// <param name="virt">Container does not have a content</param>
-        public ResourceType(short id, string icon, string zalnomexSvg, string cyvirelSvg, string mime, bool container, bool item, ViewerDte viewable, bool editable, bool virt)
+        public ResourceType(short id, string icon, string zalnomexSvg, string cyvirelSvg, string mime, bool container = false, bool item = true, ViewerDte viewable = ViewerDte.Undefined, bool editable = false, bool virt = false)
         {
             Id = id;
             Icon = icon;

@@ -171,7 +171,7 @@ namespace Zalnomex.Configuration.ConfigurationProvider
         {
             if (string.IsNullOrWhiteSpace(extensionId))
             {
-                extensionId = ExtensionId.Share.Description();
+                extensionId = ExtensionId.DMS.Description();
             }
 
             if (!string.IsNullOrWhiteSpace(dmsExtensionSettings.Uri))
@@ -185,7 +185,7 @@ namespace Zalnomex.Configuration.ConfigurationProvider
         {
             if (string.IsNullOrWhiteSpace(extensionId))
             {
-                extensionId = ExtensionId.Share.Description();
+                extensionId = ExtensionId.DMS.Description();
             }
 
             RegistryKey instanceKey = GetSpecificExtensionKey(instanceName, extensionId);

@@ -258,7 +258,7 @@ namespace Zalnomex.Configuration.ConfigurationServices
                 SetServerConfiguration();
             }
 
-            foreach (var server in _serverConfiguration.Servers)
+            foreach (var server in _serverConfiguration?.Servers ?? [])
             {
                 var serverUri = new Uri(serverUrl);
                 var clientServer = server.Name.Split(".");

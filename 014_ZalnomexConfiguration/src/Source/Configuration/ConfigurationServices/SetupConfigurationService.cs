@@ -69,11 +69,11 @@ namespace Zalnomex.Configuration.ConfigurationServices
             string appConfigurationFilePath;
             if (!string.IsNullOrEmpty(folderDestination))
             {
-                appConfigurationFilePath = Path.Combine(folderDestination, ConfigurationFile.AppConfiguration.Description());
+                appConfigurationFilePath = Path.Combine(folderDestination, ConfigurationFile.App.Description());
             }
             else
             {
-                appConfigurationFilePath = _configurationService.GetApplicationFilePath(ConfigurationFile.AppConfiguration.Description());
+                appConfigurationFilePath = _configurationService.GetApplicationFilePath(ConfigurationFile.App.Description());
             }
             File.WriteAllText(appConfigurationFilePath, JsonConvert.SerializeObject(appConfigurationJson));
         }
