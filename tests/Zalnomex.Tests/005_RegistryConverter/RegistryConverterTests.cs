@@ -4,7 +4,7 @@ using Zalnomex.Tool.RegistryConverter;
 namespace Zalnomex.Tests.RegistryConverter;
 
 // Off Windows the converter reads the registry stand-in (stubs/Registry): a .reg file named by ZALNOMEX_REGISTRY_FILE.
-[Collection("Registry")]
+[Collection("Environment")]
 public class RegistryConverterTests
 {
     private const string Header = "Windows Registry Editor Version 5.00";
