@@ -143,9 +143,9 @@ public class GrpcService : ICommunicationService
         return Client.IndexResources(request).Success;
     }
 
-    public void InvalidateAclCache(AclCacheClearAction action, int[] objectId)
+    public void InvalidateAclCache(Request.AclCacheClearAction action, int[] objectId)
     {
-        var request = new InvalidateAclCacheRequest { AclCacheClearAction = action };
+        var request = new InvalidateAclCacheRequest { AclCacheClearAction = (Protos.AclCacheClearAction)action };
         request.ObjectIds.AddRange(objectId);
 
         Client.InvalidateAclCacheAsync(request);
@@ -201,7 +201,7 @@ public class GrpcService : ICommunicationService
 
     public void UpdateSearchIndex(string item, SearchIndexUpdateFlags flags)
     {
-        var request = new UpdateSearchIndexRequest { Item = item, Flags = flags };
+        var request = new UpdateSearchIndexRequest { Item = item, Flags = (UpdateSearchIndexFlags)flags };
         Client.UpdateSearchIndexAsync(request);
     }
 
