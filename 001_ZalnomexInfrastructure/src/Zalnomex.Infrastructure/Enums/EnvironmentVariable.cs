@@ -9,17 +9,17 @@ namespace Zalnomex.Infrastructure.Enums;
 public enum EnvironmentVariable
 {
     [Description("ZALNOMEX_ENVIRONMENT")]
-    ZalnomexEnvironment,
+    Environment,
 
     [Description("ZALNOMEX_CLOUD")]
-    ZalnomexCloud,
+    IsCloud,
 
     [Description("ZALNOMEX_AUTOUPDATE_REPORTEMAIL")]
-    AutoUpdateReportEmail,
+    ReportEmail,
 
     [Description("ZALNOMEX_AUTOUPDATE_LOCATION")]
-    AutoUpdateLocation,
+    Location,
 
     [Description("ZALNOMEX_AUTOUPDATE_LOGFOLDER")]
-    AutoUpdateLogFolder,
+    LogFolder,
 }

@@ -5,9 +5,9 @@ namespace Zalnomex.Infrastructure.Enums
     /// </summary>
     public enum EnvironmentEnum
     {
-        prod, // Production environment
-        dev,  // Development environment
-        stag, // Staging environment
-        test  // Test environment
+        Production, // Production environment
+        CloudDev,  // Development environment
+        CloudStaging, // Staging environment
+        CloudSandbox  // Test environment
     }
 }

@@ -73,7 +73,7 @@ public class LogsController : Controller
                     try
                     {
                         // Try to convert the JSON data back to a LogRow class instance.
-                        LogRow? row = JsonConvert.DeserializeObject<LogRow>(trimmedLine.Replace("\"", "'"));
+                        LogRow? row = JsonConvert.DeserializeObject<LogRow>(trimmedLine);
                         if(row != null)
                         {
                             logRows.Add(row);

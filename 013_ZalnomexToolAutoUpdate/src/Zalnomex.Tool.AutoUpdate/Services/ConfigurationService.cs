@@ -65,7 +65,7 @@ public class ConfigurationService
         try
         {
             var env = GetZalnomexConfigurationService().GetEnvironmentVariable(EnvironmentVariable.Environment);
-            return Enum.Parse<EnvironmentEnum>(env);
+            return System.Enum.Parse<EnvironmentEnum>(env);
         }
         catch (Exception)
         {
@@ -245,5 +245,5 @@ public class ConfigurationService
         }
     }
 
-    private string LicenseDownloadUrl = $"https://static.example/static/legacy/autoupdate/{ConfigurationDto.LicenseFileName}";
+    private string LicenseDownloadUrl = $"{System.Environment.GetEnvironmentVariable("ZALNOMEX_AUTOUPDATE_LICENSEHOST") ?? "https://static.example/"}static/legacy/autoupdate/{ConfigurationDto.LicenseFileName}";
 }

@@ -16,7 +16,7 @@ namespace Zalnomex.Tool.AutoUpdate.Services
 
         public List<InstanceViewModel> GetAllInstances()
         {
-            var configurationService = new ToolConfigurationService(null, true);
+            var configurationService = new ToolConfigurationService((string)null, true);
             var zalnoMexInstances = configurationService.GetExistingInstances();
 
             return zalnoMexInstances.Select(x => new InstanceViewModel()

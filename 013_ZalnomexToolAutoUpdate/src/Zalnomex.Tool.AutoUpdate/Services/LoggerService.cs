@@ -38,6 +38,36 @@ public class LoggerService : ILoggerService
         LogColored(ex.Message, tag, LogKind.Debug, ConsoleColor.White);
     }
 
+    public void Debug(string message, Exception ex, string tag = "")
+    {
+        LogColored(message + ": " + ex.Message, tag, LogKind.Debug, ConsoleColor.White);
+    }
+
+    public void DebugSource(string message, string tag = "")
+    {
+        Debug(message, tag);
+    }
+
+    public void InfoSource(string message, string tag = "")
+    {
+        Info(message, tag);
+    }
+
+    public void WarningSource(string message, string tag = "")
+    {
+        Warning(message, tag);
+    }
+
+    public void ErrorSource(string message, string tag = "")
+    {
+        Error(message, tag);
+    }
+
+    public void CriticalSource(string message, string tag = "")
+    {
+        Critical(message, tag);
+    }
+
     public void Info(string message, string tag = "")
     {
         LogColored(message, tag, LogKind.Info, ConsoleColor.DarkBlue);
@@ -146,7 +176,7 @@ public class LoggerService : ILoggerService
         return Logs;
     }
 
-    public void TrackEvent(Enum eventKind, Dictionary<string, string> eventProperties = null, Dictionary<string, double> eventMeasurments = null)
+    public void TrackEvent(System.Enum eventKind, Dictionary<string, string> eventProperties = null, Dictionary<string, double> eventMeasurments = null)
     {
         Info($"Telemetry event ignored : {eventKind}", "Telemetry");
     }

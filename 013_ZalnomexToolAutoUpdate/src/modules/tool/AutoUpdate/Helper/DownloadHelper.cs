@@ -11,6 +11,7 @@ namespace Zalnomex.Tool.AutoUpdate.Helper
             using (var httpClient = new HttpClient())
             {
                 var response = await httpClient.GetAsync(fileUrl);
+                response.EnsureSuccessStatusCode();
                 using (var stream = await response.Content.ReadAsStreamAsync())
                 {
                     using (var fileStream = File.Create(pathToSave))

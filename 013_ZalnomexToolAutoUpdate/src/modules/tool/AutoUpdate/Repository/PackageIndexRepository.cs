@@ -1,5 +1,6 @@
 using Zalnomex.Infrastructure.Extensions;
 using Zalnomex.Tool.AutoUpdate.Dto;
+using Zalnomex.Tool.AutoUpdate.Enum;
 using Zalnomex.Tool.AutoUpdate.Services;
 using Newtonsoft.Json;
 using System;
