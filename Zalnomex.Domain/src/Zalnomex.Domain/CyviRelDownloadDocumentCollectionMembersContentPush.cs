@@ -2,8 +2,8 @@ namespace Zalnomex.Domain
 {
     public enum CyviRelDownloadDocumentCollectionMembersContentPush
     {
-        EndDownloadDocumentCollectionMembersContent,
-        LayerMask,
-        StartDownloadDocumentCollectionMembersContent
+        EndDownloadDocumentCollectionMembersContent = 1,
+        LayerMask = 0x100,
+        StartDownloadDocumentCollectionMembersContent = 2
     }
 }

@@ -2,8 +2,8 @@ namespace Zalnomex.Domain
 {
     public enum CyviRelDownloadFilesContentPush
     {
-        EndDownloadFilesContent,
-        LayerMask,
-        StartDownloadFilesContent
+        EndDownloadFilesContent = 1,
+        LayerMask = 0x200,
+        StartDownloadFilesContent = 2
     }
 }

@@ -2,8 +2,8 @@ namespace Zalnomex.Domain
 {
     public enum CyviRelDownloadViewContentPush
     {
-        EndDownloadViewContent,
-        LayerMask,
-        StartDownloadViewContent
+        EndDownloadViewContent = 1,
+        LayerMask = 0x300,
+        StartDownloadViewContent = 2
     }
 }

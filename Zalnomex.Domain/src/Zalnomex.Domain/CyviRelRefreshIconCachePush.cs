@@ -2,9 +2,9 @@ namespace Zalnomex.Domain
 {
     public enum CyviRelRefreshIconCachePush
     {
-        EndFetchIcon,
-        IconFetched,
-        LayerMask,
-        StartFetchIcon
+        EndFetchIcon = 1,
+        IconFetched = 2,
+        LayerMask = 0x400,
+        StartFetchIcon = 3
     }
 }

@@ -2,8 +2,8 @@ namespace Zalnomex.Domain
 {
     public enum FileSystemFolderPush
     {
-        Deletion,
-        LayerMask,
-        Zip
+        Deletion = 1,
+        LayerMask = 0x500,
+        Zip = 2
     }
 }

@@ -2,7 +2,7 @@ namespace Zalnomex.Domain
 {
     public enum GlobalNotificationPush
     {
-        LayerMask,
-        New
+        LayerMask = 0x600,
+        New = 1
     }
 }

@@ -2,8 +2,8 @@ namespace Zalnomex.Domain
 {
     public enum RoomImportExportPush
     {
-        Export,
-        Import,
-        LayerMask
+        Export = 1,
+        Import = 2,
+        LayerMask = 0x700
     }
 }

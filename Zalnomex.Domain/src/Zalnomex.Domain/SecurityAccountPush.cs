@@ -2,11 +2,11 @@ namespace Zalnomex.Domain
 {
     public enum SecurityAccountPush
     {
-        Deletion,
-        Disable,
-        LayerMask,
-        PublicRegisterAcceptPendingUser,
-        PublicRegisterAddPendingUser,
-        PublicRegisterRejectPendingUser
+        Deletion = 1,
+        Disable = 2,
+        LayerMask = 0x800,
+        PublicRegisterAcceptPendingUser = 3,
+        PublicRegisterAddPendingUser = 4,
+        PublicRegisterRejectPendingUser = 5
     }
 }

@@ -2,8 +2,8 @@ namespace Zalnomex.Domain
 {
     public enum SharingResource_MetaPush
     {
-        Creation,
-        Deletion,
-        LayerMask
+        Creation = 1,
+        Deletion = 2,
+        LayerMask = 0xa00
     }
 }

@@ -2,10 +2,10 @@ namespace Zalnomex.Domain
 {
     public enum UserKind
     {
-        Admin,
         None,
         All,
         Internal,
-        External
+        External,
+        Admin
     }
 }

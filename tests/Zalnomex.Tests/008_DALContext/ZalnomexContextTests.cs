@@ -51,7 +51,7 @@ public sealed class ZalnomexContextTests : IDisposable
             var resource = new Resource { Id = 10, Resource_ = new Resource_ { Id = 10 }, Company = company, Name = "Board" };
             var room = new Room { InheritedResource = resource, C_RoomData = new C_RoomData(), RoomMessage = new RoomMessage(), FontName = "Arial" };
             room.RoomDescriptions.Add(new RoomDescription { Lcid = 1033 });
-            var user = new User { Sid = 5, Email = "a@b.c", UserLogin = new UserLogin { IsPublic = true } };
+            var user = new User { SecurityId = new SecurityId { Id = 5 }, Email = "a@b.c", UserLogin = new UserLogin { IsPublic = true } };
             var sso = new CompanySso { Company = company };
             sso.Groups.Add(new CompanyGroup { SecurityId = new SecurityId { Id = 2 }, Company = company });
             context.AddRange(room, user, sso);

@@ -5,6 +5,7 @@ using Zalnomex.CoreService.Services;
 using Zalnomex.DAL.Repositories.Query;
 using Zalnomex.Domain;
 using Zalnomex.Domain.Entities;
+using KnownSecurityTemplate = Zalnomex.Domain.KnownSecurityTemplate;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,5 +1,6 @@
 using Zalnomex.CoreService.Services;
 using Zalnomex.Domain.Entities;
+using Thread = Zalnomex.Domain.Entities.Thread;
 using System.Collections.Generic;
 
 namespace Zalnomex.CommonService.Core.Interfaces

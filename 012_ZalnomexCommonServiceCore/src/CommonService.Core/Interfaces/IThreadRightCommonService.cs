@@ -3,6 +3,7 @@ using Zalnomex.CommonService.Core.DTO;
 using Zalnomex.CoreService.Result;
 using Zalnomex.CoreService.Services;
 using Zalnomex.Domain.Entities;
+using Thread = Zalnomex.Domain.Entities.Thread;
 using System;
 using System.Collections.Generic;
 

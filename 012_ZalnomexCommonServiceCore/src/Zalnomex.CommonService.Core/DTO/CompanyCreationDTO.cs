@@ -45,7 +45,7 @@ namespace Zalnomex.CommonService.Core.DTO
         protected override void CheckValidity()
         {
             this.IsNotNullOrWhiteSpace(() => this.Name);
-            this.IsSmallerThan(() => (this.Name?.Length ?? 0), 63, true);
+            this.IsSmallerThan(() => (this.Name == null ? 0 : this.Name.Length), 63, true);
             this.IsGreaterThanZero(() => this.StorageCapacity);
             if (this.MaxGlobalUserCount.HasValue)
             {

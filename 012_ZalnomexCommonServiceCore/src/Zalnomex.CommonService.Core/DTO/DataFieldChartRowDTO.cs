@@ -18,13 +18,13 @@ namespace Zalnomex.CommonService.Core.DTO
         public DataFieldChartRowDTO(int[] dataFieldIds, ChartKind kind)
         {
             DataFieldIds = dataFieldIds;
-            Kind = kind;
+            Kind = (RoomWidgetChartKindEnum)kind;
         }
 
         
         public DataFieldChartRowDTO(ChartKind kind)
         {
-            Kind = kind;
+            Kind = (RoomWidgetChartKindEnum)kind;
         }
 
         public DataFieldChartRowDTO(int[]dataFieldIds)

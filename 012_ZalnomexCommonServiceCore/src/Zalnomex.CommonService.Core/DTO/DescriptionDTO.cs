@@ -33,8 +33,8 @@ public class DescriptionDTO : V, CoreService.DTO.IDataTransferObject, IDescripti
 
     protected override void CheckValidity()
     {
-        this.IsNotNullOrWhiteSpace(() => this.Name, errorCode: ZalnomexErrorCode.DescriptionNameNotNull);
-        this.IsGreaterThanZero(() => this.Lcid, errorCode: ZalnomexErrorCode.LcidMustBeGreaterThanZero);
+        this.IsNotNullOrWhiteSpace(() => this.Name, customError: ZalnomexErrorCode.DescriptionNameNotNull);
+        this.IsGreaterThanZero(() => this.Lcid, customError: ZalnomexErrorCode.LcidMustBeGreaterThanZero);
     }
 
     public bool Prefered { get; set; }

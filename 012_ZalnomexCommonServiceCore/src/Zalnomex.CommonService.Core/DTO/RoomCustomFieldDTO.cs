@@ -18,7 +18,7 @@ namespace Zalnomex.CommonService.Core.DTO
         {
             Id = id;
             ShortName = shortName;
-            Type = type;
+            Type = (DataFieldKindEnum)type;
             IsShared = isShared;
             IsSharedValue = isSharedValue;
             Language = language;

@@ -77,9 +77,9 @@ public static class LogEventHandler
             switch (eventData.Event)
             {
                 case LogEventEnum.FilesystemFolderCreation:
-                case LogEventEnum.FilesystemFolderMove:
-                case LogEventEnum.FilesystemFileCreation:
-                case LogEventEnum.FilesystemFileMove:
+                case LogEventEnum.FileSystemFolderMove:
+                case LogEventEnum.FileSystemFileCreation:
+                case LogEventEnum.FileSystemFileMove:
                     {
                         if (request.ResourceId != null)
                         {

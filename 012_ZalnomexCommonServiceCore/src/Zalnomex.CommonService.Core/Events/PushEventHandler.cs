@@ -26,7 +26,7 @@ public static class PushEventHandler
             string eventJson = JsonConvert.SerializeObject(eventData, Formatting.None, new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.All });
             StringContent content = new StringContent(eventJson, Encoding.UTF8, "application/json");
 
-            UriBuilder uri = new UriBuilder(wrapper.CommonServiceContainer.Settings.LocalWeb) { Path = "/Event/Push" };
+            UriBuilder uri = new UriBuilder(wrapper.CommonServiceContainer.Settings.LocalWeb) { Path = new Uri(wrapper.CommonServiceContainer.Settings.LocalWeb).AbsolutePath.TrimEnd('/') + "/Event/Push" };
 
             HttpClientHandler handler = new HttpClientHandler();
 

@@ -11,7 +11,7 @@ namespace Zalnomex.Domain.Entities
         public int ClientId { get; set; }
         public bool IsValid { get; set; }
         public int Lifetime { get; set; }
-        public int Scope { get; set; }
+        public AccessScope Scope { get; set; }
         public bool Sso { get; set; }
         public bool Updated { get; set; }
         public int UserId { get; set; }

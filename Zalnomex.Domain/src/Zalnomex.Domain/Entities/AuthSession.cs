@@ -6,7 +6,7 @@ namespace Zalnomex.Domain.Entities
     public class AuthSession : IEntity<int>
     {
         public string Address { get; set; }
-        public int? ClientId { get; set; }
+        public int ClientId { get; set; }
         public int? CurrentSid { get; set; }
         public int? DeviceId { get; set; }
         public int Id { get; set; }

@@ -8,7 +8,7 @@ namespace Zalnomex.Domain.Entities
         public DateTime CreationDate { get; set; }
         public Guid Id { get; set; }
         public string Scope { get; set; }
-        public int? SessionId { get; set; }
+        public int SessionId { get; set; }
 
         public virtual AuthSession AuthSession { get; set; }
     }

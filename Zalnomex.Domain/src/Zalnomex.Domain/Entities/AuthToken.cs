@@ -7,12 +7,12 @@ namespace Zalnomex.Domain.Entities
     {
         public DateTime CreationDate { get; set; }
         public Guid Id { get; set; }
-        public int? SessionId { get; set; }
+        public int SessionId { get; set; }
         public TokenKind Kind { get; set; }
-        public long Lifetime { get; set; }
+        public int Lifetime { get; set; }
         public string Name { get; set; }
         public Guid PublicGuid { get; set; }
-        public int Scope { get; set; }
+        public AccessScope Scope { get; set; }
 
         public virtual AuthSession AuthSession { get; set; }
     }

@@ -8,6 +8,13 @@ namespace Zalnomex.Domain.Entities
         public int Id { get; set; }
         public byte[] Secret { get; set; }
         public Guid PublicGuid { get; set; }
+        public bool Enabled { get; set; }
+        public bool Test { get; set; }
+        public bool Code { get; set; }
+        public bool Web { get; set; }
+        public bool Password { get; set; }
+        public bool Confidential { get; set; }
+        public string DisplayName { get; set; }
 
         public virtual ICollection<Audit> Audits { get; set; } = new List<Audit>();
         public virtual ICollection<AuthCode> AuthCodes { get; set; } = new List<AuthCode>();

@@ -7,7 +7,7 @@ namespace Zalnomex.Domain.Entities
     {
         public int ClientId { get; set; }
         public string FrameOrigin { get; set; }
-        public int OrderValue { get; set; }
+        public byte OrderValue { get; set; }
         public string Uri { get; set; }
     }
 }

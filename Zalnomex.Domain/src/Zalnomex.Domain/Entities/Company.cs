@@ -20,15 +20,15 @@ namespace Zalnomex.Domain.Entities
         public string Country { get; set; }
         public string Email { get; set; }
         public bool Enabled { get; set; }
-        public int ForceTwoFactorAuth { get; set; }
-        public int HubInvitationDisabled { get; set; }
-        public int Mode { get; set; }
+        public UserKind ForceTwoFactorAuth { get; set; }
+        public UserKind HubInvitationDisabled { get; set; }
+        public CompanyMode Mode { get; set; }
         public string Name { get; set; }
         public Guid PublicGuid { get; set; }
         public string State { get; set; }
-        public int Status { get; set; }
+        public CompanyStatus Status { get; set; }
         public int StorageUsage { get; set; }
-        public int UserValidationDuration { get; set; }
+        public CompanyUserValidationDurationKind UserValidationDuration { get; set; }
         public string WebSite { get; set; }
 
         public virtual ICollection<AsyncUserTask> AsyncUserTasksAsSource { get; set; } = new List<AsyncUserTask>();

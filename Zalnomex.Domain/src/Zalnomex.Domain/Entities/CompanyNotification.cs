@@ -5,7 +5,7 @@ namespace Zalnomex.Domain.Entities
 {
     public class CompanyNotification : ValueObject<CompanyNotification>
     {
-        public int DefaultNotificationFrequency { get; set; }
+        public CompanyNotificationFrequency DefaultNotificationFrequency { get; set; }
         public int Id { get; set; }
     }
 }

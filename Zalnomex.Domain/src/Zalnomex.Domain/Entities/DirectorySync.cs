@@ -9,7 +9,7 @@ namespace Zalnomex.Domain.Entities
         public DateTime EndDate { get; set; }
         public int Id { get; set; }
         public DateTime StartDate { get; set; }
-        public int Error { get; set; }
+        public string Error { get; set; }
         public Guid PublicGuid { get; set; }
 
         public virtual DirectoryServer DirectoryServer { get; set; }

@@ -8,9 +8,9 @@ namespace Zalnomex.Domain.Entities
         public int Id { get; set; }
         public int? TaskId { get; set; }
         public DateTime EndDate { get; set; }
-        public int Frequency { get; set; }
+        public ProjectTaskEmailReminderFrequency Frequency { get; set; }
         public int FrequencyValue { get; set; }
-        public int PublicGuid { get; set; }
+        public Guid PublicGuid { get; set; }
         public bool SendToCreator { get; set; }
         public bool SendToUserAssigned { get; set; }
         public DateTime StartDate { get; set; }

@@ -6,7 +6,7 @@ namespace Zalnomex.Domain.Entities
     public class Resource : ValueObject<Resource>
     {
         public byte[] Checksum { get; set; }
-        public int? CompanyId { get; set; }
+        public int CompanyId { get; set; }
         public int? ContainerId { get; set; }
         public DateTime CreationDate { get; set; }
         public int? CreatorId { get; set; }

@@ -9,7 +9,7 @@ namespace Zalnomex.Domain.Entities
         public int? ResourceId { get; set; }
         public int? Sid { get; set; }
         public DateTime CreationDate { get; set; }
-        public int Kind { get; set; }
+        public Resource_MetaKind Kind { get; set; }
         public DateTime ModificationDate { get; set; }
         public Guid PublicId { get; set; }
 

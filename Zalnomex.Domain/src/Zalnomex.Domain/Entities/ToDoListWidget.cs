@@ -9,7 +9,7 @@ namespace Zalnomex.Domain.Entities
         public int Id { get; set; }
         public int? WidgetId { get; set; }
         public DateTime CreationDate { get; set; }
-        public int DisplayKind { get; set; }
+        public ToDoListDisplayKind DisplayKind { get; set; }
         public DateTime ModificationDate { get; set; }
         public Guid PublicGuid { get; set; }
 

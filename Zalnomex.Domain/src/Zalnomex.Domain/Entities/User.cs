@@ -27,7 +27,8 @@ namespace Zalnomex.Domain.Entities
         public string Presentation { get; set; }
         public Guid PublicGuid { get; set; }
         public string RedirectEmail { get; set; }
-        public int SecurityId { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.ForeignKey(nameof(Sid))]
+        public virtual SecurityId SecurityId { get; set; }
         public string Timezone { get; set; }
         public bool Validated { get; set; }
 

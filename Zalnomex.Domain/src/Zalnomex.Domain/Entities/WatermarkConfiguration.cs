@@ -8,7 +8,7 @@ namespace Zalnomex.Domain.Entities
         public Zalnomex.Domain.Enums.Watermark.ConfigurationKind.WatermarkConfigurationLinkedTo Kind { get; set; }
         public int LinkedId { get; set; }
         public int WatermarkId { get; set; }
-        public int AppliedTo { get; set; }
+        public UserKind? AppliedTo { get; set; }
 
         public virtual Watermark Watermark { get; set; }
     }

@@ -12,7 +12,7 @@ namespace Zalnomex.Domain.Entities
         public int? RoomId { get; set; }
         public bool Active { get; set; }
         public int Height { get; set; }
-        public int Kind { get; set; }
+        public WidgetKind Kind { get; set; }
         public bool LockedByHubOwner { get; set; }
         public int Position { get; set; }
         public Guid PublicGuid { get; set; }

@@ -7,6 +7,6 @@ namespace Zalnomex.Domain.Entities
     {
         public int Lcid { get; set; }
         public int WidgetId { get; set; }
-        public int Name { get; set; }
+        public string Name { get; set; }
     }
 }

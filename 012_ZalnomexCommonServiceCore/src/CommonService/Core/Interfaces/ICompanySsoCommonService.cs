@@ -1,4 +1,5 @@
 using Zalnomex.CommonService.Core.DTO;
+using Zalnomex.CommonService.Core.DTO.Providers;
 using Zalnomex.CoreService.Result;
 using Zalnomex.CoreService.Services;
 using Zalnomex.Domain;

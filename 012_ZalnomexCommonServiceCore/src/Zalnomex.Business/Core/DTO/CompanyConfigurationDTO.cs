@@ -7,6 +7,7 @@ namespace Zalnomex.CommonService.Core.DTO
     using Zalnomex.CoreService.Adapter;
     using Zalnomex.Domain;
     using Zalnomex.Domain.Entities;
+    using CompanyUserStatus = Zalnomex.Domain.Enums.CompanyUserStatus;
     using Zalnomex.Infrastructure.Attributes;
     using Zalnomex.Infrastructure.Exceptions;
     using System.Linq;
@@ -106,8 +107,8 @@ namespace Zalnomex.CommonService.Core.DTO
             this.EffectiveExternalAccountsCount = 0;
             if (company.CompanyUsers != null)
             {
-                this.EffectiveInternalAccountsCount = company.CompanyUsers.Where(x => x.User != null && !x.User.Deleted && x.Status == Domain.CompanyUserStatus.Approved && x.IsInternal).Count();
-                this.EffectiveExternalAccountsCount = company.CompanyUsers.Where(x => x.User != null && !x.User.Deleted && x.Status == Domain.CompanyUserStatus.Approved && !x.HomeFolderId.HasValue && x.User.UserLogin != null && !x.User.UserLogin.IsPublic).Count();
+                this.EffectiveInternalAccountsCount = company.CompanyUsers.Where(x => x.User != null && !x.User.Deleted && x.Status == Domain.Enums.CompanyUserStatus.Approved && x.IsInternal).Count();
+                this.EffectiveExternalAccountsCount = company.CompanyUsers.Where(x => x.User != null && !x.User.Deleted && x.Status == Domain.Enums.CompanyUserStatus.Approved && !x.HomeFolderId.HasValue && x.User.UserLogin != null && !x.User.UserLogin.IsPublic).Count();
                 this.EffectiveUserAccountsCount = this.EffectiveInternalAccountsCount + this.EffectiveExternalAccountsCount;
             }
             this.RoomCreatorsCount = company.CompanyUsers?.Count(x => x.Status == CompanyUserStatus.Approved && x.RoomCreator) ?? 0;

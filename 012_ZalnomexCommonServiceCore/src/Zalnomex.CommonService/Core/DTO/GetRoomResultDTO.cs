@@ -121,9 +121,9 @@ public class GetRoomResultDTO : IDataTransferObject
 		this.Logo = room.Logo;
 		this.CompanyLogo = room.CompanyLogo;
 		this.BackgroundImage = room.Background;
-		this.Status = room.Status.Convert<RoomStatusEnum, RoomStatus>();
+		this.Status = ((RoomStatus)room.Status).Convert<RoomStatusEnum, RoomStatus>();
 		this.RefreshInterval = room.Refresh;
-		this.LandingModule = room.StartModule;
+		this.LandingModule = (RoomModuleEnum)room.StartModule;
 		this.Descriptions = descriptions;
 		this.ParentId = parentId;
 	}

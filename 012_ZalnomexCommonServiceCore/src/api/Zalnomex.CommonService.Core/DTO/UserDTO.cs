@@ -78,7 +78,7 @@ namespace Zalnomex.CommonService.Core.DTO
             MobilePhone = entity.MobilePhone;
             Timezone = entity.Timezone;
             IsLocked = entity.LockedOut;
-            AuthProvider = entity.AuthProvider;
+            AuthProvider = (AuthProviderKindEnum?)entity.AuthProvider;
             DisplayName = entity.SecurityId?.DisplayName;
             Description = entity.Presentation;
             UserValidated = entity.Validated;

@@ -32,6 +32,7 @@ namespace Zalnomex.CommonService.Core.Enum
     [Flags]
     public enum SsoSamlIdentityProviderFlagsEnum : Byte
     {
+        None = 0x00,
         SignAuthnRequest = 0x01,
         SignLogoutRequest = 0x02,
         SignLogoutResponse = 0x4,

@@ -24,6 +24,7 @@ public class WidgetExportDto<D> : ExportDto where D : class
     Titles = widgetExportDto.Titles;
     ParentId = widgetExportDto.ParentId;
     Settings = widgetExportDto.Settings;
+    GrantAccessToAll = widgetExportDto.GrantAccessToAll;
     var jObj = widgetExportDto.Data as JToken;
     if (jObj != null)
     {
@@ -67,7 +68,8 @@ public class WidgetExportDto<D> : ExportDto where D : class
       Titles = this.Titles,
       Data = this.Data,
       ParentId = this.ParentId,
-      Settings = this.Settings
+      Settings = this.Settings,
+      GrantAccessToAll = this.GrantAccessToAll
     };
   }
 }

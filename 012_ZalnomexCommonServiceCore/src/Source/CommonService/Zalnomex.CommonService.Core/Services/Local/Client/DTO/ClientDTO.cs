@@ -57,7 +57,7 @@ namespace Zalnomex.CommonService.Core.DTO
         /// </summary>
         public string DisplayName { get; set; }
 
-        public ClientDTO(Client client)
+        public ClientDTO(Domain.Entities.Client client)
         {
             Id = client.Id;
             PublicId = client.PublicGuid;

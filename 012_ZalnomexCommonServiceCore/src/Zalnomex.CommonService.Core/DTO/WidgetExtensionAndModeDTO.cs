@@ -1,0 +1,8 @@
+using Zalnomex.CoreService.DTO;
+
+namespace Zalnomex.CommonService.Core.DTO
+{
+    public class WidgetExtensionAndModeDTO : IDataTransferObject
+    {
+    }
+}

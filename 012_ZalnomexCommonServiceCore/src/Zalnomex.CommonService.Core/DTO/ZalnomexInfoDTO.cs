@@ -1,0 +1,6 @@
+namespace Zalnomex.CommonService.Core.DTO
+{
+    public class ZalnomexInfoDTO
+    {
+    }
+}
