@@ -8,6 +8,7 @@ using Zalnomex.Domain.Entities;
 using Zalnomex.Infrastructure.Attributes;
 using Zalnomex.Infrastructure.Exceptions;
 using Zalnomex.Infrastructure.Helpers;
+using Zalnomex.Infrastructure.Web.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -72,14 +73,14 @@ namespace Zalnomex.CommonService.Core.DTO
 
 		public RoomColors(Room room)
 		{
-			TopBarText = ColorHelper.ColorToArgbString(Color.FromArgb(room.HdrFgColor));
-			TopBarBackground = ColorHelper.ColorToArgbString(Color.FromArgb(room.HdrBgColor));
-			SideBarBackground = ColorHelper.ColorToArgbString(Color.FromArgb(room.MenuBgColor));
-			MainContentBackground = ColorHelper.ColorToArgbString(Color.FromArgb(room.MainBgColor));
-			HubTitle = ColorHelper.ColorToArgbString(Color.FromArgb(room.TitleFgColor));
-			ModuleTitle = ColorHelper.ColorToArgbString(Color.FromArgb(room.ModuleFgColor));
-			SideBarText = ColorHelper.ColorToArgbString(Color.FromArgb(room.MenuFgColor));
-			MainContentTitles = ColorHelper.ColorToArgbString(Color.FromArgb(room.MainFgColor));
+			TopBarText = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.HdrFgColor));
+			TopBarBackground = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.HdrBgColor));
+			SideBarBackground = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.MenuBgColor));
+			MainContentBackground = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.MainBgColor));
+			HubTitle = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.TitleFgColor));
+			ModuleTitle = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.ModuleFgColor));
+			SideBarText = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.MenuFgColor));
+			MainContentTitles = WebColorHelper.UtilityColorToArgbString(Color.FromArgb(room.MainFgColor));
 		}
 
 		public string TopBarText { get; set; }
