@@ -32,6 +32,7 @@ namespace Zalnomex.CoreService.Validation
         /// </summary>
         public void Validate()
         {
+            Errors.Clear();
             CheckValidity();
         }
 
@@ -344,7 +345,7 @@ namespace Zalnomex.CoreService.Validation
         {
             var validationInfo = GetValidationInfo(e, ZalnomexErrorCode.StringIsNull, customError);
 
-            var ruleResult = validationInfo.Value != null;
+            var ruleResult = validationInfo.Value != null && !(validationInfo.Value is ValueType && validationInfo.Value.Equals(Activator.CreateInstance(validationInfo.Value.GetType())));
 
             HandleRule("ObjectIsNotDefault", ruleResult, validationInfo, overrideParentRule);
         }
@@ -353,7 +354,7 @@ namespace Zalnomex.CoreService.Validation
         {
             var validationInfo = GetValidationInfo(e, ZalnomexErrorCode.StringIsNull, customError);
 
-            var ruleResult = validationInfo.Value != null && validationInfo.Value != null;
+            var ruleResult = validationInfo.Value != null && !(validationInfo.Value is ValueType && validationInfo.Value.Equals(Activator.CreateInstance(validationInfo.Value.GetType())));
 
             HandleRule("ObjectIsNotNullOrDefault", ruleResult, validationInfo, overrideParentRule);
         }
