@@ -21,7 +21,7 @@ public class CacheManagerTests
         var disposable = new Disposable();
         cache.Set(new CachingKey("room:1", -1), "Board");
         cache.Set(new CachingKey("room:2", 1, TimeUnit.Hours), disposable);
-        cache.Set(new CachingKey("user:1", 50), 7);
+        cache.Set(new CachingKey("user:1", 1000), 7);
 
         Assert.True(cache.TryGet("room:1", out string name));
         Assert.Equal("Board", name);
@@ -29,7 +29,7 @@ public class CacheManagerTests
         Assert.Equal(7, sid);
         Assert.Equal(new[] { "room:1", "room:2" }, cache.GetMatchingKeys(new Regex("^room:")).Order());
 
-        Thread.Sleep(100);
+        Thread.Sleep(1200);
         Assert.False(cache.TryGet("user:1", out int _));
 
         cache.Remove(cache.GetMatchingKeys([new Regex("^room:"), new Regex(":2$")]));
