@@ -75,8 +75,7 @@ internal sealed class RegistryTree
                 {
                     RegistryValueKind.String => "\"" + Escape((string)value.Data) + "\"",
                     RegistryValueKind.DWord => "dword:" + ((int)value.Data).ToString("x8"),
-                    RegistryValueKind.Binary => "hex:" + string.Join(",", ((byte[])value.Data).Select(b => b.ToString("x2"))),
-                    _ => $"hex({(int)value.Kind:x}):" + string.Join(",", ((byte[])value.Data).Select(b => b.ToString("x2"))),
+                    _ => (value.Kind == RegistryValueKind.Binary ? "hex:" : $"hex({(int)value.Kind:x}):") + string.Join(",", ((byte[])value.Data).Select(b => b.ToString("x2"))),
                 }).Append("\r\n");
             }
         }

@@ -1,5 +1,6 @@
 using System.Security.Cryptography;
 using System.Text;
+using Zalnomex.Infrastructure.Extensions;
 
 namespace Zalnomex.Infrastructure.Helpers
 {
@@ -10,7 +11,8 @@ namespace Zalnomex.Infrastructure.Helpers
         /// </summary>
         public static string PseudonymizeData(string data, string salt, int length)
         {
-            var hash = BytesConverterHelper.GetHexString(SHA256.HashData(Encoding.UTF8.GetBytes(salt + data)));
+            using var sha256 = SHA256.Create();
+            var hash = sha256.GetHashString(salt + data, Encoding.UTF8);
             return hash.Length > length ? hash.Substring(0, length) : hash;
         }
     }

@@ -345,7 +345,7 @@ namespace Zalnomex.CoreService.Validation
         {
             var validationInfo = GetValidationInfo(e, ZalnomexErrorCode.StringIsNull, customError);
 
-            var ruleResult = validationInfo.Value != null && !(validationInfo.Value is ValueType && validationInfo.Value.Equals(Activator.CreateInstance(validationInfo.Value.GetType())));
+            var ruleResult = validationInfo.Value != null && !IsDefaultValue(validationInfo.Value);
 
             HandleRule("ObjectIsNotDefault", ruleResult, validationInfo, overrideParentRule);
         }
@@ -354,9 +354,14 @@ namespace Zalnomex.CoreService.Validation
         {
             var validationInfo = GetValidationInfo(e, ZalnomexErrorCode.StringIsNull, customError);
 
-            var ruleResult = validationInfo.Value != null && !(validationInfo.Value is ValueType && validationInfo.Value.Equals(Activator.CreateInstance(validationInfo.Value.GetType())));
+            var ruleResult = validationInfo.Value != null && !IsDefaultValue(validationInfo.Value);
 
             HandleRule("ObjectIsNotNullOrDefault", ruleResult, validationInfo, overrideParentRule);
+        }
+
+        private static bool IsDefaultValue(object value)
+        {
+            return value is ValueType && value.Equals(Activator.CreateInstance(value.GetType()));
         }
 
         #endregion
