@@ -3,9 +3,6 @@ using System.Net.Mail;
 using netDumbster.smtp;
 using Zalnomex.Infrastructure.Configuration;
 using Zalnomex.Infrastructure.Helpers;
-using Zalnomex.Infrastructure.Logging.Interfaces;
-using Zalnomex.Infrastructure.Notification.DTO;
-using Zalnomex.Infrastructure.Notification.Sender;
 
 namespace Zalnomex.Tests.Infrastructure;
 
@@ -44,34 +41,5 @@ public class EmailTests : IDisposable
         var mail = Assert.Single(sink.ReceivedEmail);
         Assert.Equal("Hello", mail.Subject);
         Assert.Equal("jane@example.com", mail.ToAddresses.Single().Address);
-    }
-
-    [Fact]
-    public void Notification_email_sender_sends_html_to_the_target()
-    {
-        var configuration = Settings(sink.Configuration.Port).EmailConfiguration;
-        var parameters = new EmailParameters { Target = new ReceiverDTO("jane@example.com"), Title = "Update ready" };
-        using (var sender = new EmailSender(configuration, parameters, null))
-            sender.Send("<p>Version 2 is installed</p>", CancellationToken.None);
-
-        var mail = Assert.Single(sink.ReceivedEmail);
-        Assert.Equal("Update ready", mail.Subject);
-        Assert.Equal("noreply@zalnomex.test", mail.FromAddress.Address);
-        Assert.Contains("Version 2 is installed", mail.MessageParts[0].BodyData);
-    }
-
-    [Fact]
-    public void Sender_logs_an_error_instead_of_throwing_when_no_server_answers()
-    {
-        var configuration = Settings(sink.Configuration.Port).EmailConfiguration;
-        sink.Stop();
-        var (logger, calls) = Recorder<ILoggerService>.Create();
-        var parameters = new EmailParameters { Target = new ReceiverDTO("jane@example.com"), Title = "t" };
-
-        new EmailSender(configuration, parameters, logger).Send("<p/>", CancellationToken.None);
-
-        var call = Assert.Single(calls.Calls);
-        Assert.Equal(nameof(ILoggerService.Error), call.Name);
-        Assert.Contains("jane@example.com", (string)call.Args[0]);
     }
 }

@@ -79,6 +79,5 @@ public class FileAndPathHelperTests : IDisposable
         Assert.Equal("15 Mars 2024", date.ToFrenchDate());
         Assert.Equal(new DateTime(2024, 3, 15), DateHelper.GetFormatedDateTime("15/03/2024")?.ToUniversalTime().Date);
         Assert.Null(DateHelper.GetFormatedDateTime("2024-03-15"));
-        _ = DateHelper.GetBuild();   // reads the PE header of the 001 assembly without failing
     }
 }

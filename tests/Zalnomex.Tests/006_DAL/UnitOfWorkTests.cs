@@ -112,8 +112,18 @@ public sealed class UnitOfWorkTests : IDisposable
             });
             var parent = new RoomTeam { Id = 1, RoomId = 10 };
             uow.Get<IRoomTeamRepository>().Insert(new[] { parent, new RoomTeam { Id = 2, ParentRoomTeam = parent }, new RoomTeam { Id = 3, ParentId = 2 } });
+            var groupGuid = Guid.NewGuid();
+            uow.Get<ICompanyGroupRepository>().Insert(new CompanyGroup { SecurityId = new SecurityId { Id = 7 }, CompanyId = 1, PublicGuid = groupGuid });
             await uow.CommitAsync();
             var publicGuid = client.PublicGuid;
+
+            using (var groups = NewUnitOfWork())
+            {
+                var include = new QueryInclude<CompanyGroup>(q => q.Include(g => g.Company));
+                include.Add(q => q.Include(g => g.SecurityId));
+                var group = groups.Get<ICompanyGroupRepository>().CompanyGroupGet(groupGuid, include);
+                Assert.Equal(("Acme", 7), (group.Company?.Name, group.SecurityId?.Id));
+            }
 
             using var read = NewUnitOfWork();
             Assert.Equal(10, read.Get<IRoomRepository>().GetOwnedRoomsById(5).Single().ResourceId);

@@ -120,9 +120,6 @@ public class AutoUpdateTests(AutoUpdateFixture f) : IClassFixture<AutoUpdateFixt
     [Fact]
     public async Task Queued_updates_run_to_done_or_dropped_and_mail_their_report()
     {
-        // pwsh (PowerShell dotnet tool) runs Update.ps1 behind the powershell.exe stand-in; without it there is nothing to run.
-        var tools = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".dotnet", "tools");
-        if (!Environment.GetEnvironmentVariable("PATH")!.Split(Path.PathSeparator).Append(tools).Any(x => File.Exists(Path.Combine(x, "pwsh")))) return;
         await f.UseLicense(RepositoryEnum.PackageIndex);
 
         var ok = await PostForm("/Home/Update", ("Instance", "Prod"), ("Version", "3.4.0.0"));
@@ -142,6 +139,7 @@ public class AutoUpdateTests(AutoUpdateFixture f) : IClassFixture<AutoUpdateFixt
     [Fact]
     public async Task Update_logs_are_read_line_by_line()
     {
+        var created = !Directory.Exists("C:");
         var folder = Directory.CreateDirectory(Path.GetFullPath("C:/Zalnomex/Logs/Powershell/")).FullName;
         var file = Path.Combine(folder, Guid.NewGuid() + ".log");
         File.WriteAllLines(file, [
@@ -157,6 +155,7 @@ public class AutoUpdateTests(AutoUpdateFixture f) : IClassFixture<AutoUpdateFixt
         finally
         {
             File.Delete(file);
+            if (created) Directory.Delete(Path.GetFullPath("C:"), true);
         }
     }
 }

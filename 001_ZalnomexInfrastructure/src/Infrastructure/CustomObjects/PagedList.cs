@@ -31,7 +31,12 @@ namespace Zalnomex.Infrastructure.CustomObjects
 
         public PagedList(IPagedList<T> source, bool computeTotal = true)
         {
-            (PageIndex, PageSize, IndexFrom, TotalCount, TotalPages, Items) = (source.PageIndex, source.PageSize, source.IndexFrom, computeTotal ? source.TotalCount : 0, computeTotal ? source.TotalPages : 0, source.Items);
+            PageIndex = source.PageIndex;
+            PageSize = source.PageSize;
+            IndexFrom = source.IndexFrom;
+            TotalCount = computeTotal ? source.TotalCount : 0;
+            TotalPages = computeTotal ? source.TotalPages : 0;
+            Items = source.Items;
         }
 
         internal PagedList()

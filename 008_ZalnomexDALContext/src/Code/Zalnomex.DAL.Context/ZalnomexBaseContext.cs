@@ -2,6 +2,7 @@ using System;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Diagnostics;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace Zalnomex.DAL.Context
 {
@@ -18,7 +19,8 @@ namespace Zalnomex.DAL.Context
         protected ZalnomexBaseContext(DbContextOptions options)
             : base(options)
         {
-            ConnectionString = options.Extensions.OfType<Microsoft.EntityFrameworkCore.Infrastructure.RelationalOptionsExtension>().FirstOrDefault() is { } relational ? relational.ConnectionString ?? relational.Connection?.ConnectionString : null;
+            var relational = options.Extensions.OfType<RelationalOptionsExtension>().FirstOrDefault();
+            ConnectionString = relational?.ConnectionString ?? relational?.Connection?.ConnectionString;
         }
 
         private static DbContextOptions<ZalnomexContext> GetOptions(string connectionString)

@@ -14,12 +14,14 @@ namespace Zalnomex.DAL.Repositories.Query
 
         public void Add(Func<IQueryable<T>, IIncludableQueryable<T, object>> include)
         {
-            Apply = (x) => include(x);
+            var previous = Apply;
+            Apply = (x) => include(previous(x));
         }
 
         public void Add(QueryInclude<T> query)
         {
-            Apply = (x) => query.Apply(x);
+            var previous = Apply;
+            Apply = (x) => query.Apply(previous(x));
         }
     }
 }
