@@ -70,7 +70,7 @@ namespace Zalnomex.Infrastructure.Extensions
                 if (right is MemberExpression rightMember)
                 {
                     if (leftMember.Expression != null && rightMember.Expression != null)
-                        return NodeAreTheSame(leftMember.Expression, rightMember.Expression);
+                        return leftMember.Member == rightMember.Member && NodeAreTheSame(leftMember.Expression, rightMember.Expression);
 
                     return leftMember.Member == rightMember.Member;
                 }

@@ -72,6 +72,11 @@ public sealed class UnitOfWorkTests : IDisposable
             Assert.Equal(3, tasks.Count(late));
             Assert.True(tasks.Any(late));
             Assert.False(tasks.Any(new QueryFilter<ProjectTask>(t => t.Id > 5)));
+            var day = new DateTime(2024, 1, 2);
+            var ended = new QueryFilter<ProjectTask>(t => t.Id > 1);
+            ended.AddAndPredicate(t => t.StartDate > day);
+            ended.AddAndPredicate(t => t.EndDate > day);
+            Assert.False(tasks.Any(ended));
             Assert.Equal(new[] { 3, 2, 1 }, tasks.GetAll(late).Select(t => t.Id));
             Assert.Equal(new[] { 3, 2 }, tasks.Take(2, late).Select(t => t.Id));
             var page = tasks.GetPagedList(new QueryFilter<ProjectTask>(orderBy: q => q.OrderBy(t => t.Id)), 1, 2);
