@@ -126,7 +126,7 @@ namespace Zalnomex.Infrastructure.DTO
                         case FileDataDtoKind.Stream:
                             using (var stream = new MemoryStream())
                             {
-                                _Stream.CopyTo(stream);
+                                _Stream?.CopyTo(stream);
                                 _Content = stream.ToArray();
                             }
 
