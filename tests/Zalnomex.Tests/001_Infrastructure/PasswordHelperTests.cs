@@ -40,6 +40,7 @@ public class PasswordHelperTests
         Assert.Equal("js@acme.com", PasswordHelper.CheckBlacklistWord("aJS@ACME.COMb", "John", "Smith", "js@acme.com", null));
         Assert.Equal("acme", PasswordHelper.CheckBlacklistWord("@cme2024!", "John", "Smith", "js@acme.com", "ACME"));
         Assert.Null(PasswordHelper.CheckBlacklistWord("Unrelated#42", "John", "Smith", "js@acme.com", null));
+        Assert.Null(PasswordHelper.CheckBlacklistWord("Unrelated#42", "", "", "", null));
     }
 
     [Fact]

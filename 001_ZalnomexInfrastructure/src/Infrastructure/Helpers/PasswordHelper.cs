@@ -68,15 +68,15 @@ namespace Zalnomex.Infrastructure.Helpers
             var lowerCaseUsermail = usermail.ToLowerInvariant();
             var lowerCaseCompanyName = companyName?.ToLowerInvariant() ?? string.Empty;
 
-            if (normalizedPassword.Contains(lowerCaseFirstName) || lowerCasePassword.Contains(lowerCaseFirstName))
+            if (lowerCaseFirstName.Length > 0 && (normalizedPassword.Contains(lowerCaseFirstName) || lowerCasePassword.Contains(lowerCaseFirstName)))
             {
                 return lowerCaseFirstName;
             }
-            else if (normalizedPassword.Contains(lowerCaseLastName) || lowerCasePassword.Contains(lowerCaseLastName))
+            else if (lowerCaseLastName.Length > 0 && (normalizedPassword.Contains(lowerCaseLastName) || lowerCasePassword.Contains(lowerCaseLastName)))
             {
                 return lowerCaseLastName;
             }
-            else if (normalizedPassword.Contains(lowerCaseUsermail) || lowerCasePassword.Contains(lowerCaseUsermail))
+            else if (lowerCaseUsermail.Length > 0 && (normalizedPassword.Contains(lowerCaseUsermail) || lowerCasePassword.Contains(lowerCaseUsermail)))
             {
                 return lowerCaseUsermail;
             }
