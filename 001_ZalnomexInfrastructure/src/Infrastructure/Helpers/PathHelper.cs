@@ -81,7 +81,7 @@ namespace Zalnomex.Infrastructure.Helpers
             {
                 // Path with filename, ensure the path to the file exists.
                 string parentDirectory = Path.GetDirectoryName(path);
-                if (!Directory.Exists(parentDirectory))
+                if (!string.IsNullOrEmpty(parentDirectory) && !Directory.Exists(parentDirectory))
                 {
                     Directory.CreateDirectory(parentDirectory);
                 }
