@@ -41,14 +41,30 @@ namespace Zalnomex.Infrastructure.Helpers.SmtpValidatorHelper
 
         public override bool CheckResponse(int expectedCode)
         {
-            while (_socket.Available == 0)
-                Thread.Sleep(100);
             var responseArray = new byte[1024];
-            _socket.Receive(responseArray, 0, _socket.Available, 0);
-            string responseString = Encoding.UTF8.GetString(responseArray).Substring(0, 3);
+            var responseBuilder = new StringBuilder();
+            string responseString;
+            while (true)
+            {
+                while (_socket.Available == 0)
+                    Thread.Sleep(100);
+                int received = _socket.Receive(responseArray, 0, Math.Min(_socket.Available, responseArray.Length), 0);
+                responseBuilder.Append(Encoding.UTF8.GetString(responseArray, 0, received));
+                responseString = responseBuilder.ToString();
+                if (IsCompleteReply(responseString)) break;
+            }
+            responseString = responseString.Substring(0, 3);
 
             if (Convert.ToInt32(responseString) == expectedCode) return true;
             return false;
+        }
+
+        private static bool IsCompleteReply(string reply)
+        {
+            if (!reply.EndsWith("\n")) return false;
+            string body = reply.TrimEnd('\r', '\n');
+            string lastLine = body.Substring(body.LastIndexOf('\n') + 1);
+            return lastLine.Length < 4 || lastLine[3] != '-';
         }
 
         public override void SendData(string data)
