@@ -16,7 +16,7 @@ namespace Zalnomex.Infrastructure.Extensions
                 if (next < str.Length) nextCh = str[next];
 
                 if (char.IsUpper(x))
-                    if (nextCh == null || char.IsLower(nextCh.Value))
+                    if (nextCh == null ? !char.IsUpper(str[i - 1]) : char.IsLower(nextCh.Value))
                         return $"_{x}";
 
                 return x.ToString();
