@@ -180,6 +180,8 @@ namespace Zalnomex.Infrastructure.Threading
             {
                 action.Invoke(_list);
                 OnResize?.Invoke(_list.Count);
+                if (_list.Count > 0)
+                    _event.Set();
             }
         }
 

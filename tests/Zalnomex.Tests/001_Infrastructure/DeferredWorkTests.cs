@@ -87,6 +87,10 @@ public class DeferredWorkTests
         Assert.False(waiting.Wait(100));
         list.Append(7);
         Assert.Equal(7, await waiting);
+        waiting = Task.Run(() => list.Take(CancellationToken.None));
+        Assert.False(waiting.Wait(100));
+        list.AccessData(l => l.AddLast(8));
+        Assert.True(waiting.Wait(5000));
 
         using var cancel = new CancellationTokenSource();
         var cancelled = Task.Run(() => list.Take(cancel.Token));
