@@ -173,12 +173,16 @@ namespace Zalnomex.Infrastructure.Threading
 
         public void WaitForShutdown()
         {
+            EngineThreadPool? asTp, gpTp, dbTp;
             lock (s_lock)
             {
-                s_asTp?.Wait();
-                s_gpTp?.Wait();
-                s_dbTp?.Wait();
+                asTp = s_asTp;
+                gpTp = s_gpTp;
+                dbTp = s_dbTp;
             }
+            asTp?.Wait();
+            gpTp?.Wait();
+            dbTp?.Wait();
         }
 
         public EngineThreadPool Database { get => GetOrCreateDbTp(); }
