@@ -154,7 +154,7 @@ public sealed class ListLocked<T> : IEnumerable<T>, IList<T>, IList, IReadOnlyLi
         Lock.EnterReadLock();
         try
         {
-            return List.AsReadOnly();
+            return new List<T>(List).AsReadOnly();
         }
         finally
         {
@@ -489,16 +489,18 @@ public sealed class ListLocked<T> : IEnumerable<T>, IList<T>, IList, IReadOnlyLi
 
     public IEnumerator<T> GetEnumerator()
     {
+        T[] snapshot;
         Lock.EnterReadLock();
         try
         {
-            for (var i = 0; i < Count; i++)
-                yield return this[i];
+            snapshot = List.ToArray();
         }
         finally
         {
             Lock.ExitReadLock();
         }
+        for (var i = 0; i < snapshot.Length; i++)
+            yield return snapshot[i];
     }
 
     public Int32 IndexOf(
