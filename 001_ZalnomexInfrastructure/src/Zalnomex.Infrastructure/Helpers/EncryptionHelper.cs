@@ -108,7 +108,7 @@ namespace Zalnomex.Infrastructure.Helpers
             }
 
             var value = DecryptContent(cryptedContent, encryptionKey, iv);
-            return DateTime.ParseExact(value, DateFormat, CultureInfo.InvariantCulture);
+            return DateTime.ParseExact(value, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
         }
 
         public static T DecryptPrimitive<T>(byte[] cryptedContent, byte[] encryptionKey, byte[] iv)
