@@ -188,7 +188,7 @@ namespace Zalnomex.DAL.UnitOfWork
             if (result.HasOutParameter())
             {
               result.SqlCommand.ExecuteNonQuery();
-              output = new List<TReturn>((TReturn[])result.OutSqlParameter.Value);
+              output = new List<TReturn> { (TReturn)result.OutSqlParameter.Value };
             }
             else
             {
