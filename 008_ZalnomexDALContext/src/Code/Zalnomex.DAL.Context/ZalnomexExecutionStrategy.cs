@@ -24,7 +24,7 @@ namespace Zalnomex.DAL.Context
         protected override bool ShouldRetryOn(Exception exception)
         {
             bool willRetry = false;
-            if (exception.HResult == TCPExceptionHRCode)
+            if (exception.HResult == TCPExceptionHRCode && exception.InnerException is System.ComponentModel.Win32Exception)
             {
                 willRetry = true;
             }
