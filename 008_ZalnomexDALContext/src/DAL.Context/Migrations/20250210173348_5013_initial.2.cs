@@ -48,7 +48,7 @@ namespace Zalnomex.DAL.Context.Migrations
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_CompanyEdsUserResourceData", x => new { x.CompanyId, x.UserId, x.ResourceId, x.Offset });
-                    table.CheckConstraint("Offset", "[Offset] in (0, 1)");
+                    table.CheckConstraint("CK_EdsUserResourceData_Offset", "[Offset] in (0, 1)");
                     table.ForeignKey(
                         name: "FK_CompanyEdsUserResourceData_Company_CompanyId",
                         column: x => x.CompanyId,

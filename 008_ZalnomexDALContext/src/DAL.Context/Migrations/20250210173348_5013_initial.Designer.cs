@@ -73,7 +73,7 @@ namespace Zalnomex.DAL.Context.Migrations
 
                     b.ToTable("EdsUserResourceData", "Zalnomex", t =>
                         {
-                            t.HasCheckConstraint("Offset", "[Offset] in (0, 1)");
+                            t.HasCheckConstraint("CK_EdsUserResourceData_Offset", "[Offset] in (0, 1)");
                         });
                 });
 
