@@ -80,14 +80,14 @@ public class RequestHelpersTests
     }
 
     [Fact]
-    public void HasWritePermission_FollowsUserWriteMode()
+    public void HasWritePermission_AnswersWhetherTheCallerCanWrite()
     {
         var dir = Directory.CreateTempSubdirectory("zx-web-");
         try
         {
             Assert.True(DirectoryHelper.HasWritePermission(dir.FullName));
             dir.UnixFileMode = UnixFileMode.UserRead | UnixFileMode.UserExecute;
-            Assert.False(DirectoryHelper.HasWritePermission(dir.FullName));
+            Assert.Equal(Environment.IsPrivilegedProcess, DirectoryHelper.HasWritePermission(dir.FullName));
             dir.UnixFileMode |= UnixFileMode.UserWrite;
         }
         finally

@@ -1,6 +1,3 @@
-using System.Runtime.InteropServices;
-using System.Security.AccessControl;
-
 namespace Zalnomex.Infrastructure.Web.Helpers;
 
 public static class DirectoryHelper
@@ -10,16 +7,8 @@ public static class DirectoryHelper
         try
         {
             var dirInf = new DirectoryInfo(path);
-            if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
+            using (File.Create(Path.Combine(dirInf.FullName, Path.GetRandomFileName()), 1, FileOptions.DeleteOnClose))
             {
-                _ = dirInf.GetAccessControl();
-            }
-            else
-            {
-                if (!dirInf.UnixFileMode.HasFlag(UnixFileMode.UserWrite))
-                {
-                    throw new UnauthorizedAccessException();
-                }
             }
 
             return true;
