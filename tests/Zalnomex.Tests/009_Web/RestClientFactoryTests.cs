@@ -87,7 +87,7 @@ public class RestClientFactoryTests
 
         client.RemoveThreadSafeDefaultHeader("X-Token");
         var echo2 = await client.GetAsync<Echo>(new RestRequest("plain"));
-        Assert.Null(echo2.Token);
+        Assert.Equal((null, null), (echo2.Token, echo2.Session));
         await served;
     }
 

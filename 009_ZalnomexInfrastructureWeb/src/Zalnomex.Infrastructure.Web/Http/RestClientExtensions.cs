@@ -44,7 +44,7 @@ namespace Zalnomex.Infrastructure.Web.Http
             {
                 foreach (var cookie in cookies)
                 {
-                    client.Options.CookieContainer?.Add(cookie);
+                    request.AddCookie(cookie.Name, cookie.Value, cookie.Path, cookie.Domain);
                 }
             }
             return client;
