@@ -64,10 +64,10 @@ namespace Zalnomex.CommonService.Core.DTO.Providers
             this.UseEmbeddedCertificate = true;
             this.LogoutResponseURL = "";
             this.Flags = SsoSamlIdentityProviderFlagsEnum.None;
-            this.SignatureMethod = SsoSamlSignatureMethodEnum.Sha1;
+            this.SignatureMethod = SsoSamlSignatureMethodEnum.Sha256;
             this.KeyEncryptionMethod = SsoSamlKeyEncryptionMethodEnum.Rsa1_5;
             this.DataEncryptionMethod = SsoSamlDataEncryptionMethodEnum.Aes128;
-            this.DigestMethod = SsoSamlDigestMethodEnum.Sha1;
+            this.DigestMethod = SsoSamlDigestMethodEnum.Sha256;
             this.ClockSkew = 3;
             this.SLOServiceBinding = SsoSamlBindingEnum.Redirect;
             this.SSOServiceBinding = SsoSamlBindingEnum.Redirect;
