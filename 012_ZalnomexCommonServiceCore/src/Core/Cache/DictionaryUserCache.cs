@@ -67,9 +67,9 @@ public class DictionaryUserCache : IUserCache
 
     public bool TryGetValue<T>(string key, out T value)
     {
-        if (this.ContainsKey(key))
+        if (_cache != null && _cache.TryGetValue(key, out object cached))
         {
-            value = (T)_cache[key];
+            value = (T)cached;
             return true;
         }
 
