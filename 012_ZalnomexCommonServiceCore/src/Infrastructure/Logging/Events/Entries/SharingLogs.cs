@@ -82,7 +82,7 @@ namespace Zalnomex.CommonService.Core.Events
         /// <summary>
         /// Access password of the shared
         /// </summary>
-        [JsonProperty("password", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonIgnore]
         public string Password { get; set; }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace Zalnomex.CommonService.Core.Events
         /// <summary>
         /// Password used to log in
         /// </summary>
-        [JsonProperty("password", NullValueHandling = NullValueHandling.Ignore)]
+        [JsonIgnore]
         public string Password { get; set; }
 
         /// <summary>
