@@ -28,7 +28,7 @@ namespace Zalnomex.CommonService.Core.DTO
 
 		public ToDoListWidgetDto(ToDoListWidget entity)
 		{
-			WidgetId = entity.Widget.PublicGuid;
+			WidgetId = entity.Widget != null ? entity.Widget.PublicGuid : Guid.Empty;
 			PublicId = entity.PublicGuid;
 			DisplayKind = EnumAdapter.Convert<ToDoListDisplayKindDte, ToDoListDisplayKind>(entity.DisplayKind);
 			AuthorId = entity.Creator.PublicGuid;
