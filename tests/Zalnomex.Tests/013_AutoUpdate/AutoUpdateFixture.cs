@@ -24,7 +24,7 @@ public sealed class AutoUpdateFixture : IDisposable
 
     public AutoUpdateFixture()
     {
-        Location = Directory.CreateDirectory(Path.Combine(env.Root, "AutoUpdate")).FullName;
+        Location = Directory.CreateDirectory(Path.Combine(env.Root, "Auto Update")).FullName;
         Logs = Directory.CreateDirectory(Path.Combine(Location, "Logs")).FullName;
         var releases = Directory.CreateDirectory(Path.Combine(env.Root, "Releases")).FullName;
         AddRelease(releases, "3.4.0.0", "Write-Output \"Updated $InstanceName ($Environment)\"");

@@ -48,7 +48,7 @@ namespace Zalnomex.Tool.AutoUpdate.Services
 
             string parameters = GetScriptParameter(nextUpdate);
 
-            string command = updateFilePath + " " + parameters;
+            string command = "\"" + updateFilePath + "\" " + parameters;
 
             // Launch the update, but we don't want to kill this process until the end of the update script itself.
             bool success = ExecutePowershell(command);
