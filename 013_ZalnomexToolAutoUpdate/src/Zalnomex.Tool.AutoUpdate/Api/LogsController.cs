@@ -49,7 +49,7 @@ public class LogsController : Controller
 
         // Get the most recently modified file of today.
         FileInfo fileInfo = directoryInfo.GetFiles()
-            .Where(x => x.LastWriteTime.Date == DateTime.UtcNow.Date)
+            .Where(x => x.LastWriteTime.Date == DateTime.Now.Date)
             .OrderByDescending(f => f.LastWriteTime)
             .FirstOrDefault();
 
