@@ -14,6 +14,9 @@ public class AutoUpdateTests(AutoUpdateFixture f) : IClassFixture<AutoUpdateFixt
     private Task<HttpResponseMessage> PostForm(string url, params (string, string)[] fields)
         => f.Client.PostAsync(url, new FormUrlEncodedContent(fields.Select(x => new KeyValuePair<string, string>(x.Item1, x.Item2))));
 
+    private async Task<(string, string)> PageToken()
+        => ("__RequestVerificationToken", Regex.Match(await f.Client.GetStringAsync("/"), "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value);
+
     private Task<HttpResponseMessage> PostJson(string url, object body)
         => f.Client.PostAsync(url, new StringContent(JObject.FromObject(body).ToString(), Encoding.UTF8, "application/json"));
 
@@ -47,8 +50,10 @@ public class AutoUpdateTests(AutoUpdateFixture f) : IClassFixture<AutoUpdateFixt
     {
         await f.UseLicense(RepositoryEnum.Gitlab);
 
-        var saved = await PostForm("/Home/Configuration", ("Email", "ops@mail.example"), ("Location", f.Location), ("LogFolder", f.Logs));
-        var wrong = await PostForm("/Home/Configuration", ("Email", "ops@mail.example"), ("Location", "/no/such/folder"), ("LogFolder", f.Logs));
+        var token = await PageToken();
+        Assert.Equal(HttpStatusCode.BadRequest, (await PostForm("/Home/Configuration", ("Email", "ops@mail.example"), ("Location", f.Location), ("LogFolder", f.Logs))).StatusCode);
+        var saved = await PostForm("/Home/Configuration", token, ("Email", "ops@mail.example"), ("Location", f.Location), ("LogFolder", f.Logs));
+        var wrong = await PostForm("/Home/Configuration", token, ("Email", "ops@mail.example"), ("Location", "/no/such/folder"), ("LogFolder", f.Logs));
 
         Assert.Equal("{\"Success\":true,\"Message\":null}", await saved.Content.ReadAsStringAsync());
         Assert.Contains("value=\"ops@mail.example\"", await f.Client.GetStringAsync("/"));
@@ -60,10 +65,10 @@ public class AutoUpdateTests(AutoUpdateFixture f) : IClassFixture<AutoUpdateFixt
     {
         await f.UseLicense(RepositoryEnum.Gitlab);
         var licence = File.ReadAllText(f.LicensePath);
-        var token = Regex.Match(await f.Client.GetStringAsync("/"), "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+        var token = await PageToken();
 
         Assert.Equal(HttpStatusCode.BadRequest, (await PostForm("/Home/RenewLicense")).StatusCode);
-        Assert.Equal(HttpStatusCode.Redirect, (await PostForm("/Home/RenewLicense", ("__RequestVerificationToken", token))).StatusCode);
+        Assert.Equal(HttpStatusCode.Redirect, (await PostForm("/Home/RenewLicense", token)).StatusCode);
 
         Assert.Contains("manage to download the license file for the autoupdate", await f.Client.GetStringAsync("/"));
         Assert.Equal(licence, File.ReadAllText(f.LicensePath));
@@ -122,8 +127,9 @@ public class AutoUpdateTests(AutoUpdateFixture f) : IClassFixture<AutoUpdateFixt
     {
         await f.UseLicense(RepositoryEnum.PackageIndex);
 
-        var ok = await PostForm("/Home/Update", ("Instance", "Prod"), ("Version", "3.4.0.0"));
-        await PostForm("/Home/Update", ("Instance", "Prod"), ("Version", "3.4.1.0"));
+        var token = await PageToken();
+        var ok = await PostForm("/Home/Update", token, ("Instance", "Prod"), ("Version", "3.4.0.0"));
+        await PostForm("/Home/Update", token, ("Instance", "Prod"), ("Version", "3.4.1.0"));
         for (var i = 0; i < 120 && f.Smtp.ReceivedEmailCount < 2; i++) await Task.Delay(500);
 
         Assert.Equal("{\"Success\":true,\"Message\":null}", await ok.Content.ReadAsStringAsync());

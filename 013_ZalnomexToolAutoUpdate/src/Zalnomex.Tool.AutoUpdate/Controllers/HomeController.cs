@@ -108,6 +108,7 @@ public class HomeController : Controller
     }
 
     [HttpPost]
+    [ValidateAntiForgeryToken]
     public async Task<IActionResult> Configuration ([FromForm] ConfigurationUpdateViewModel configuration)
     {
         var result = await this.ConfigurationService.SaveConfiguration(configuration);
@@ -115,6 +116,7 @@ public class HomeController : Controller
     }
 
     [HttpPost]
+    [ValidateAntiForgeryToken]
     public IActionResult Update ([FromForm] UpdateRequestViewModel updateRequest)
     {
         var result = this.QueueManagerService.AddItemToQueue(updateRequest);
