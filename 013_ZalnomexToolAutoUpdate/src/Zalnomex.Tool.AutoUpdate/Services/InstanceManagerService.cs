@@ -99,7 +99,7 @@ namespace Zalnomex.Tool.AutoUpdate.Services
 
         public async Task<bool> CanVersionBeInstalled(IRepository repository, string version)
         {
-            var allReleases = (await repository.GetReleasesName(true)).Select(x => new ReleaseViewModel(x));
+            var allReleases = (await repository.GetReleasesName(true)).Select(x => new ReleaseViewModel(x)).ToList();
             if (allReleases == null || !allReleases.Any())
             {
                 throw new Exception("Cannot install the version " + version + " because no release found in the release repository.");
@@ -112,7 +112,7 @@ namespace Zalnomex.Tool.AutoUpdate.Services
             }
 
             var instances = GetAllInstances();
-            ComputeCanBeInstalled(instances, new() { availableRelease });
+            ComputeCanBeInstalled(instances, allReleases);
 
             return availableRelease.CanBeInstalled;
         }
