@@ -73,6 +73,8 @@ public class AppAndStorageFilesTests
             Assert.Equal("<p>Room</p>", reader.ReadToEnd());
         }
         Assert.True(File.Exists(Path.Combine(env.Storage, "Room", "Content", $"{id}-1033.html")));
+        configuration.SetEDSOffsetFileContent(id, "offset.txt", "42");
+        Assert.Equal("42", configuration.GetEDSOffsetFileContent(id, "offset.txt"));
 
         // a temp upload promoted to a (legacy, unencrypted) storage file
         var lockId = Guid.NewGuid();

@@ -374,7 +374,9 @@ namespace Zalnomex.Configuration.ConfigurationServices
 
         public void SetEDSOffsetFileContent(Guid companyId, string relatedPath, string value)
         {
-            File.WriteAllText(Path.Combine(Path.Combine(PathConstant.GetStoragePath(Settings.StorageLocation, Infrastructure.Enums.StorageLocation.Extension), companyId.ToString()), relatedPath), value);
+            var path = Path.Combine(PathConstant.GetStoragePath(Settings.StorageLocation, Infrastructure.Enums.StorageLocation.Extension), companyId.ToString());
+            PathHelper.EnsurePathExists(path);
+            File.WriteAllText(Path.Combine(path, relatedPath), value);
         }
 
         public void DeleteEDSOffsetFileContent(Guid companyId, string relatedPath)
@@ -463,8 +465,13 @@ namespace Zalnomex.Configuration.ConfigurationServices
         public static AppConfigurationJsonObject GetAppConfigurationObject()
         {
             IConfigurationRoot configurationRoot = new ConfigurationBuilder()
-                .AddJsonFile("app.configuration.json")
+                .AddJsonFile("app.configuration.json", optional: true)
                 .Build();
+
+            if (!configurationRoot.AsEnumerable().Any())
+            {
+                return null;
+            }
 
             return JsonConvert.DeserializeObject<AppConfigurationJsonObject>(JsonConvert.SerializeObject(
                 configurationRoot.AsEnumerable().ToDictionary(x => x.Key, x => x.Value)));
