@@ -92,6 +92,7 @@ public class InstanceSettingsTests
         var old = File.ReadAllText(env.RegistryFile).Split("[HKEY_LOCAL_MACHINE\\SOFTWARE\\Zalnomex\\Old]")[1].Split("\r\n[")[0];
         Assert.Equal(new[] { "\"Web\"=\"https://old.example/\"", "\"ForgottenPasswordDuration\"=dword:0000001e" },
             old.Split("\r\n", StringSplitOptions.RemoveEmptyEntries));
+        Assert.Empty(provider.GetExtensions("Old"));
 
         // encrypting and decrypting values need the instance licence's master key
         Assert.StartsWith("No Zalnomex license found", Assert.Throws<Exception>(() => provider.EncryptRegistryConfiguration("New")).Message);

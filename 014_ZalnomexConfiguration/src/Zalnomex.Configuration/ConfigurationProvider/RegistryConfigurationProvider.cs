@@ -403,7 +403,7 @@ namespace Zalnomex.Configuration.ConfigurationProvider
 
         private RegistryKey EnsureExtensionsKeyCreated(string instanceName)
         {
-            RegistryKey instanceKey = InstanceConfigurationOpenKey(instanceName);
+            RegistryKey instanceKey = InstanceConfigurationOpenKey(instanceName, true);
             if (instanceKey == null)
             {
                 instanceKey = ConfigurationRootKey.CreateSubKey(GetProductConfigurationRegistryPath(instanceName));
