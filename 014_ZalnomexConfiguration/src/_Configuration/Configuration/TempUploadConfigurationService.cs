@@ -82,6 +82,7 @@ namespace Zalnomex.Configuration
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
