@@ -1,13 +1,9 @@
-using Microsoft.EntityFrameworkCore;
-using Zalnomex.Domain.Entities;
-using Zalnomex.DAL.Context;
 using Zalnomex.DAL.Repositories.Core;
-using Zalnomex.DAL.Repositories.Query;
-using System.Linq.Expressions;
+using Zalnomex.Domain.Entities;
 
 namespace Zalnomex.DAL.Repositories.Interfaces
 {
-    internal class FormWidgetContentValueDescriptionRepository : ValueObjectRepository<FormWidgetContentValueDescription>, IFormWidgetContentValueDescriptionRepository
+    public interface IFormWidgetContentValueDescriptionRepository : IValueObjectRepository<FormWidgetContentValueDescription>
     {
     }
 }

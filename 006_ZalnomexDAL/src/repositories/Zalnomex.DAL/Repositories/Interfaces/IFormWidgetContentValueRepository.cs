@@ -1,9 +1,0 @@
-using Zalnomex.DAL.Repositories.Core;
-using Zalnomex.Domain.Entities;
-
-namespace Zalnomex.DAL.Repositories.Interfaces
-{
-    public interface IFormWidgetContentValueRepository : IEntityRepository<int, FormWidgetContentValue>
-    {
-    }
-}
