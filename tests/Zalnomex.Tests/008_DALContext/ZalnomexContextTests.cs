@@ -80,4 +80,27 @@ public sealed class ZalnomexContextTests : IDisposable
             Assert.Single(context.Set<CompanySsoGroups>());
         }
     }
+
+    [Fact]
+    public void RoomTaskModulesAndUploadChunksAreKeyedByTheirParent()
+    {
+        var upload = new Upload { Id = Guid.NewGuid(), ContentType = "text/plain" };
+        using (var context = NewContext())
+        {
+            foreach (var id in new[] { 1, 2 })
+            {
+                var task = new AsyncRoomTask { AsyncTask = new AsyncTask { Id = id } };
+                task.AsyncRoomTaskModules.Add(new AsyncRoomTaskModule { Kind = 3 });
+                context.Add(task);
+            }
+            context.AddRange(upload, new UploadChunk { UploadId = upload.Id, ByteIndex = 0 });
+            context.SaveChanges();
+        }
+
+        using (var context = NewContext())
+        {
+            Assert.Equal([1, 2], context.Set<AsyncRoomTaskModule>().Include(m => m.AsyncRoomTask).OrderBy(m => m.TaskId).Select(m => m.AsyncRoomTask.TaskId).ToArray());
+            Assert.Single(context.Set<UploadChunk>().Where(c => c.UploadId == upload.Id));
+        }
+    }
 }

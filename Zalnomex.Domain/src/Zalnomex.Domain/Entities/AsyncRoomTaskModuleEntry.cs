@@ -7,7 +7,7 @@ namespace Zalnomex.Domain.Entities
     {
         public int Kind { get; set; }
         public int Offset { get; set; }
-        public Guid TaskId { get; set; }
+        public int TaskId { get; set; }
 
         public virtual AsyncRoomTaskModule AsyncRoomTaskModule { get; set; }
     }

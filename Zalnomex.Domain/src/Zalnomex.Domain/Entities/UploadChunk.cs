@@ -7,6 +7,6 @@ namespace Zalnomex.Domain.Entities
     {
         public int ByteIndex { get; set; }
         public DateTime ReceiveTime { get; set; }
-        public int UploadId { get; set; }
+        public Guid UploadId { get; set; }
     }
 }
