@@ -160,6 +160,9 @@ namespace Zalnomex.Configuration
             string physicalPath = null;
             switch (location)
             {
+                case Storage.User:
+                    physicalPath = PathConstant.GetStoragePath(_settings, StorageLocation.User, $"{id}.png");
+                    break;
                 case Storage.UserIcon:
                     physicalPath = PathConstant.GetStoragePath(_settings, StorageLocation.UserIcon, $"{id}.png");
                     break;

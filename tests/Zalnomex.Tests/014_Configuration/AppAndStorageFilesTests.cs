@@ -62,6 +62,10 @@ public class AppAndStorageFilesTests
             Assert.Equal(("image/png", 2L), (info.Mime, picture.Length));
         }
         Assert.Null(configuration.GetPicturePath(id, GetPictureStreamMode.UserPicture));
+        await configuration.UpdateUserPicture(id, new MemoryStream(new byte[] { 3 }));
+        Assert.Equal(new byte[] { 3 }, File.ReadAllBytes(Path.Combine(env.Storage, "User", id + ".png")));
+        await configuration.UpdateUserPicture(id, null);
+        Assert.False(File.Exists(Path.Combine(env.Storage, "User", id + ".png")));
 
         Assert.Same(Stream.Null, configuration.GetRoomContentStream(id, 1033, FileAccess.Read));
         using (var writer = new StreamWriter(configuration.GetRoomContentStream(id, 1033, FileAccess.Write)))
