@@ -10,15 +10,16 @@ namespace Zalnomex.Tests.Web;
 public class RequestHelpersTests
 {
     [Theory]
-    [InlineData("203.0.113.7, 10.0.0.1", "for=192.0.2.60", "203.0.113.7")]
-    [InlineData("[2001:db8::1]:8080", null, "2001:db8::1")]
-    [InlineData("not-an-ip", "for=192.0.2.60;proto=http", "192.0.2.60")]
-    [InlineData(null, "proto=https;for=\"[2001:db8::2]\"", "10.1.2.3")]
-    [InlineData(null, null, "10.1.2.3")]
-    public void GetClientIp_PrefersXForwardedForThenForwardedThenConnection(string xff, string forwarded, string expected)
+    [InlineData("127.0.0.1", "203.0.113.7, 10.0.0.1", "for=192.0.2.60", "203.0.113.7")]
+    [InlineData("::1", "[2001:db8::1]:8080", null, "2001:db8::1")]
+    [InlineData("127.0.0.1", "not-an-ip", "for=192.0.2.60;proto=http", "192.0.2.60")]
+    [InlineData("127.0.0.1", null, "proto=https;for=\"[2001:db8::2]\"", "127.0.0.1")]
+    [InlineData("10.1.2.3", null, null, "10.1.2.3")]
+    [InlineData("198.51.100.4", "203.0.113.7", "for=192.0.2.60", "198.51.100.4")]
+    public void GetClientIp_PrefersXForwardedForThenForwardedThenConnection(string remote, string xff, string forwarded, string expected)
     {
         var context = new DefaultHttpContext();
-        context.Connection.RemoteIpAddress = IPAddress.Parse("10.1.2.3");
+        context.Connection.RemoteIpAddress = IPAddress.Parse(remote);
         if (xff != null) context.Request.Headers["X-Forwarded-For"] = xff;
         if (forwarded != null) context.Request.Headers["Forwarded"] = forwarded;
         Assert.Equal(expected, context.Request.GetClientIp());

@@ -1,6 +1,7 @@
 using Zalnomex.Infrastructure.Web.Models.Http;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Net.Http.Headers;
+using System.Net;
 
 namespace Zalnomex.Infrastructure.Web.Helpers
 {
@@ -8,8 +9,12 @@ namespace Zalnomex.Infrastructure.Web.Helpers
     {
         public static string GetClientIp(this HttpRequest request)
         {
+            // the forwarding headers are taken only from a proxy on this machine; a client that connects directly can't set its own address
+            var remoteIp = request.HttpContext.Connection.RemoteIpAddress;
+            var fromLocalProxy = remoteIp == null || IPAddress.IsLoopback(remoteIp);
+
             var xff = request.Headers["X-Forwarded-For"];
-            if(!string.IsNullOrEmpty(xff))
+            if(fromLocalProxy && !string.IsNullOrEmpty(xff))
             {
                 var host = new ForwardedHeader(xff, true);
                 if(host.IsValid)
@@ -19,7 +24,7 @@ namespace Zalnomex.Infrastructure.Web.Helpers
             }
 
             var fw = request.Headers["Forwarded"];
-            if(!string.IsNullOrEmpty(fw))
+            if(fromLocalProxy && !string.IsNullOrEmpty(fw))
             {
                 var host = new ForwardedHeader(fw, false);
                 if(host.IsValid)
