@@ -2,13 +2,14 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 
 namespace Zalnomex.Infrastructure.Helpers.SmtpValidatorHelper
 {
     internal class SmtpConnectorWithoutSsl : SmtpConnectorBase
     {
         #region Variables
+
+        private const int ReplyTimeoutMicroseconds = 100_000_000;
 
         private Socket _socket;
 
@@ -46,8 +47,9 @@ namespace Zalnomex.Infrastructure.Helpers.SmtpValidatorHelper
             string responseString;
             while (true)
             {
-                while (_socket.Available == 0)
-                    Thread.Sleep(100);
+                // wait for the reply, as SmtpClient does, at most 100 s; a closed connection is readable with nothing to read
+                if (!_socket.Poll(ReplyTimeoutMicroseconds, SelectMode.SelectRead) || _socket.Available == 0)
+                    return false;
                 int received = _socket.Receive(responseArray, 0, Math.Min(_socket.Available, responseArray.Length), 0);
                 responseBuilder.Append(Encoding.UTF8.GetString(responseArray, 0, received));
                 responseString = responseBuilder.ToString();
