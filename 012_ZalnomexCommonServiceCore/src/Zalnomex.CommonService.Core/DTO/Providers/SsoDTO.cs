@@ -65,7 +65,7 @@ namespace Zalnomex.CommonService.Core.DTO.Providers
             this.LogoutResponseURL = "";
             this.Flags = SsoSamlIdentityProviderFlagsEnum.None;
             this.SignatureMethod = SsoSamlSignatureMethodEnum.Sha256;
-            this.KeyEncryptionMethod = SsoSamlKeyEncryptionMethodEnum.Rsa1_5;
+            this.KeyEncryptionMethod = SsoSamlKeyEncryptionMethodEnum.Oaep_mgf1p;
             this.DataEncryptionMethod = SsoSamlDataEncryptionMethodEnum.Aes128;
             this.DigestMethod = SsoSamlDigestMethodEnum.Sha256;
             this.ClockSkew = 3;
