@@ -79,6 +79,18 @@ namespace Zalnomex.DAL.Context.Migrations
 
             migrationBuilder.DropTable(
                 name: "RoomMessageDescription");
+
+            migrationBuilder.DropTable(
+                name: "AsyncRoomTaskModuleEntry");
+
+            migrationBuilder.DropTable(
+                name: "AsyncTaskUser");
+
+            migrationBuilder.DropTable(
+                name: "CompanyGroupPublicRegister");
+
+            migrationBuilder.DropTable(
+                name: "CompanyPendingUser");
         }
     }
 }
