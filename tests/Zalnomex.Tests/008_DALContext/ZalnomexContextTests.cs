@@ -99,7 +99,7 @@ public sealed class ZalnomexContextTests : IDisposable
 
         using (var context = NewContext())
         {
-            Assert.Equal([1, 2], context.Set<AsyncRoomTaskModule>().Include(m => m.AsyncRoomTask).OrderBy(m => m.TaskId).Select(m => m.AsyncRoomTask.TaskId).ToArray());
+            Assert.Equal([1, 2], context.Set<AsyncRoomTaskModule>().OrderBy(m => m.TaskId).Select(m => m.AsyncRoomTask.TaskId).ToArray());
             Assert.Single(context.Set<UploadChunk>().Where(c => c.UploadId == upload.Id));
         }
     }
